@@ -103,5 +103,61 @@ namespace SyreTec
     [ProtoContract]
     public partial class StageClearResultMessage
     {
+        /// <summary>
+        /// 順位
+        /// </summary>
+        [ProtoMember(1, IsRequired = false)]
+        public long Ranking { get; set; }
+
+        /// <summary>
+        /// 報酬情報リスト
+        /// </summary>
+        [ProtoMember(2, IsRequired = false)]
+        public List<StageClearRewardInfo> RewardInfos { get; set; }
+
+        /// <summary>
+        /// 受取済み報酬ティア
+        /// </summary>
+        [ProtoMember(3, IsRequired = false)]
+        public int ReceivedRewardTier { get; set; }
+
+        /// <summary>
+        /// キャラクター情報リスト
+        /// </summary>
+        [ProtoMember(4, IsRequired = false)]
+        public List<CharacterInfo> CharacterInfos { get; set; }
+    }
+
+    /// <summary>
+    /// ステージコンティニュー要求メッセージ
+    /// </summary>
+    [ProtoContract]
+    public partial class StageContinueRequestMessage
+    {
+        /// <summary>
+        /// ステージ
+        /// </summary>
+        [ProtoMember(1, IsRequired = false)]
+        public int Stage { get; set; }
+
+        /// <summary>
+        /// プレイ種別
+        /// </summary>
+        [ProtoMember(2, IsRequired = false)]
+        public PlayType PlayType { get; set; }
+
+        /// <summary>
+        /// イベントID
+        /// </summary>
+        [ProtoMember(3, IsRequired = false)]
+        public int EventID { get; set; }
+    }
+
+    /// <summary>
+    /// ステージコンティニュー結果メッセージ
+    /// </summary>
+    [ProtoContract]
+    public partial class StageContinueResultMessage
+    {
     }
 }
