@@ -23,7 +23,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
         // same.
         if (requestType != default(SyreTec.MessageType))
         {
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             // Wire numbers come from this table, not from the numeric values of the C# enum.
             // Renumbering an enum member therefore does not change the bytes, but a member added
             // to the enum without a case here reaches the default branch. The table must stay in
@@ -304,7 +304,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
         // absent field.
         if (requestNum != default(int))
         {
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             // A negative value is sign-extended to 64 bits, so -1 takes ten varint bytes. The
             // header byte is (2 << 3) | 0 = 0x10.
             pb::ProtoWriter.WriteInt32(requestNum, dest);
@@ -677,7 +677,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
         // target's RewardType unchanged.
         if (rewardType != default(SyreTec.RewardType))
         {
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             // This mapping must stay in step with the one in Read. For example, eRandom_Box goes
             // out as 101: header byte 0x08, then the single varint byte 0x65.
             switch (rewardType)
@@ -729,7 +729,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
         // is then kept.
         if (typeId != default(int))
         {
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(typeId, dest);
         }
         int amount = obj.Amount;
@@ -737,7 +737,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
         // byte is (3 << 3) | 0 = 0x18.
         if (amount != default(int))
         {
-            pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(amount, dest);
         }
     }

@@ -337,7 +337,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::SyreTec.PlayType type = playType;
             if (type == global::SyreTec.PlayType.Default) ProtoWriter.WriteInt32((int)0, writer);
-            else if (type == global::SyreTec.PlayType.Normal) ProtoWriter.WriteInt32((int)1, writer);
+            else if (type == global::SyreTec.PlayType.Revenge) ProtoWriter.WriteInt32((int)1, writer);
             else if (type == global::SyreTec.PlayType.Infinity) ProtoWriter.WriteInt32((int)10, writer);
             else if (type == global::SyreTec.PlayType.Missions) ProtoWriter.WriteInt32((int)100, writer);
             else if (type == global::SyreTec.PlayType.Tutorial) ProtoWriter.WriteInt32((int)200, writer);
@@ -412,7 +412,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
                 value = reader.ReadInt32();
                 // An unknown play type code throws rather than being stored as Default.
                 if (value == 0) playType = global::SyreTec.PlayType.Default;
-                else if (value == 1) playType = global::SyreTec.PlayType.Normal;
+                else if (value == 1) playType = global::SyreTec.PlayType.Revenge;
                 else if (value == 10) playType = global::SyreTec.PlayType.Infinity;
                 else if (value == 100) playType = global::SyreTec.PlayType.Missions;
                 else if (value == 200) playType = global::SyreTec.PlayType.Tutorial;

@@ -3,7 +3,7 @@
 /// reflection over the enum. When a member is added to RequestErrorType, a case must be added here
 /// as well. Without it, that member falls to the default branch and throws.
 /// </summary>
-public sealed class PrecompiledSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// The value goes out as a varint in field 1. Every number in the table is non-negative, so
@@ -15,7 +15,7 @@ public sealed class PrecompiledSerializer : global::ProtoBuf.Meta.TypeModel
 		// default branch throws, dest already holds a tag with no value after it. The caller must
 		// throw away that output rather than keep writing to it. The tag is (1 << 3) | 0 = 8, so
 		// it takes one byte.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (obj)
 		{
 		// Each case writes a number taken from this table, not the member's own enum value.
@@ -227,6 +227,186 @@ public sealed class PrecompiledSerializer : global::ProtoBuf.Meta.TypeModel
 		// Such a value reaches this branch and throws. It is not mapped to CRE_UnknownError, so
 		// every number on the wire comes from one of the cases above.
 		default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
+		}
+	}
+
+	/// <summary>
+	/// The reverse of the table above: each wire number back to its member. Any other number throws.
+	/// </summary>
+	private static global::SyreTec.RequestErrorType Read(global::SyreTec.RequestErrorType obj, global::ProtoBuf.ProtoReader source)
+	{
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 0: return global::SyreTec.RequestErrorType.CRE_UnknownError;
+		case 1: return global::SyreTec.RequestErrorType.CRE_ProtocolMismatchClient;
+		case 2: return global::SyreTec.RequestErrorType.CRE_ProtocolMismatchServer;
+		case 3: return global::SyreTec.RequestErrorType.CRE_DlcMismatch;
+		case 4: return global::SyreTec.RequestErrorType.CRE_NoError;
+		case 11: return global::SyreTec.RequestErrorType.CRE_NoRegisteredUserOnClient;
+		case 12: return global::SyreTec.RequestErrorType.CRE_CorruptedRegisteredUserOnClient;
+		case 101: return global::SyreTec.RequestErrorType.CRE_AccountAlreadyExists;
+		case 102: return global::SyreTec.RequestErrorType.CRE_AccountExpired;
+		case 103: return global::SyreTec.RequestErrorType.CRE_AccountMsisdnNotConfirmed;
+		case 201: return global::SyreTec.RequestErrorType.CRE_ClientSessionExpired;
+		case 202: return global::SyreTec.RequestErrorType.CRE_ClientSessionNonExistent;
+		case 251: return global::SyreTec.RequestErrorType.CRE_AccountSessionAlreadyExists;
+		case 301: return global::SyreTec.RequestErrorType.CRE_MessageFormatError;
+		case 302: return global::SyreTec.RequestErrorType.CRE_MessageExpired;
+		case 303: return global::SyreTec.RequestErrorType.CRE_UsernameFormatError;
+		case 401: return global::SyreTec.RequestErrorType.CRE_AccountInvitationNonExistentOrExpired;
+		case 402: return global::SyreTec.RequestErrorType.CRE_AccountInvitationAlreadyExists;
+		case 403: return global::SyreTec.RequestErrorType.CRE_AccountInvitationTooManyOutstandingPerAccount;
+		case 404: return global::SyreTec.RequestErrorType.CRE_AccountInvitationToContactAlready;
+		case 405: return global::SyreTec.RequestErrorType.CRE_AccountInvitationAlreadyRedeemed;
+		case 406: return global::SyreTec.RequestErrorType.CRE_AccountInvitationToAlreadyRegistered;
+		case 407: return global::SyreTec.RequestErrorType.CRE_AccountInvitationToSelf;
+		case 501: return global::SyreTec.RequestErrorType.CRE_IdempotencyKeyDuplicationError;
+		case 601: return global::SyreTec.RequestErrorType.CRE_TransitionNonePending;
+		case 701: return global::SyreTec.RequestErrorType.CRE_TransitionPollRejectedSoldOut;
+		case 1001: return global::SyreTec.RequestErrorType.CRE_MatchSessionAlreadySignaled;
+		case 1002: return global::SyreTec.RequestErrorType.CRE_MatchSessionCreationRejectedSoldOut;
+		case 1003: return global::SyreTec.RequestErrorType.CRE_MatchSessionCreationClusterServerUnreachable;
+		case 1004: return global::SyreTec.RequestErrorType.CRE_MatchSessionNonExistent;
+		case 1005: return global::SyreTec.RequestErrorType.CRE_MatchSessionNotPlayerHost;
+		case 1006: return global::SyreTec.RequestErrorType.CRE_MatchSessionChallengeMismatch;
+		case 1007: return global::SyreTec.RequestErrorType.CRE_MatchSessionBrokerNonExistent;
+		case 1008: return global::SyreTec.RequestErrorType.CRE_MatchSessionBrokerClusterServerHasNoRoom;
+		case 1009: return global::SyreTec.RequestErrorType.CRE_MatchSessionBrokerError;
+		case 1010: return global::SyreTec.RequestErrorType.CRE_MatchSessionCounterpartApplicationNamespaceMismatch;
+		case 2001: return global::SyreTec.RequestErrorType.CRE_AnchorNotAddable;
+		case 2002: return global::SyreTec.RequestErrorType.CRE_AnchorNotFound;
+		case 2003: return global::SyreTec.RequestErrorType.CRE_AnchorAlreadyAdded;
+		case 2004: return global::SyreTec.RequestErrorType.CRE_AnchorStructureAmbiguous;
+		case 2005: return global::SyreTec.RequestErrorType.CRE_AnchorNotDeletable;
+		case 2006: return global::SyreTec.RequestErrorType.CRE_AnchorMoveAlongAxisOnly;
+		case 2007: return global::SyreTec.RequestErrorType.CRE_AnchorMoveOutOfRange;
+		case 2008: return global::SyreTec.RequestErrorType.CRE_AnchorGridLockObstructed;
+		case 2009: return global::SyreTec.RequestErrorType.CRE_NudgeAnchorExceedsMaximalMagnitude;
+		case 2101: return global::SyreTec.RequestErrorType.CRE_StructuralModificationFrozen;
+		case 2102: return global::SyreTec.RequestErrorType.CRE_StructureOfTheWorldChangedRightAfterStructuralModificationRequested;
+		case 2103: return global::SyreTec.RequestErrorType.CRE_StructuralModificationAttemptExceedsMaximalFrequency;
+		case 2201: return global::SyreTec.RequestErrorType.CRE_PickableNonExistent;
+		case 2202: return global::SyreTec.RequestErrorType.CRE_PickableNotTouched;
+		case 2203: return global::SyreTec.RequestErrorType.CRE_PlayerHasNoInventorySpace;
+		case 2204: return global::SyreTec.RequestErrorType.CRE_PickableNotPickable;
+		case 2205: return global::SyreTec.RequestErrorType.CRE_PickableEncumbered;
+		case 2301: return global::SyreTec.RequestErrorType.CRE_PickableOwned;
+		case 2302: return global::SyreTec.RequestErrorType.CRE_PickableEquipSlotOccupied;
+		case 2303: return global::SyreTec.RequestErrorType.CRE_PickableEquipRequirementUnmatched;
+		case 2304: return global::SyreTec.RequestErrorType.CRE_PickableNotOwnedByPlayer;
+		case 2305: return global::SyreTec.RequestErrorType.CRE_PickableNotEquipped;
+		case 2306: return global::SyreTec.RequestErrorType.CRE_PickableNotUsable;
+		case 2307: return global::SyreTec.RequestErrorType.CRE_PickableStateForbidden;
+		case 2308: return global::SyreTec.RequestErrorType.CRE_PickableCauldronFrozen;
+		case 3001: return global::SyreTec.RequestErrorType.CRE_CollectableNonExistent;
+		case 3002: return global::SyreTec.RequestErrorType.CRE_CollectableNotTouched;
+		case 3003: return global::SyreTec.RequestErrorType.CRE_PlayerHasNoCost;
+		case 3004: return global::SyreTec.RequestErrorType.CRE_PlayerHasNotEnoughResource;
+		case 3005: return global::SyreTec.RequestErrorType.CRE_CollectableRequireBossDead;
+		case 3006: return global::SyreTec.RequestErrorType.CRE_CollectableStateForbidden;
+		case 3501: return global::SyreTec.RequestErrorType.CRE_DressableNonExistent;
+		case 3502: return global::SyreTec.RequestErrorType.CRE_DressableAlreadyTaken;
+		case 3503: return global::SyreTec.RequestErrorType.CRE_DressableNotFullyTaken;
+		case 3504: return global::SyreTec.RequestErrorType.CRE_DressableStateChanged;
+		case 3505: return global::SyreTec.RequestErrorType.CRE_DressableTouchExpired;
+		case 3506: return global::SyreTec.RequestErrorType.CRE_DressableUntouched;
+		case 3507: return global::SyreTec.RequestErrorType.CRE_DressableCorruptedAvatarID;
+		case 3508: return global::SyreTec.RequestErrorType.CRE_DressableNotTakeForgotten;
+		case 4001: return global::SyreTec.RequestErrorType.CRE_MagicWallNonExistent;
+		case 4002: return global::SyreTec.RequestErrorType.CRE_MagicWallNotTouched;
+		case 4003: return global::SyreTec.RequestErrorType.CRE_MagicWallDisallowedByState;
+		case 4004: return global::SyreTec.RequestErrorType.CRE_MagicWallDisallowedByDlc;
+		case 4005: return global::SyreTec.RequestErrorType.CRE_MagicWallDisallowedByMissingFeature;
+		case 5001: return global::SyreTec.RequestErrorType.CRE_BarrierDisallowedByMissingCardCount;
+		case 5002: return global::SyreTec.RequestErrorType.CRE_BarrierDisallowedByBarrierStateChanged;
+		case 6001: return global::SyreTec.RequestErrorType.CRE_EnemyNonExistent;
+		case 6002: return global::SyreTec.RequestErrorType.CRE_EnemyDisallowedByState;
+		case 6003: return global::SyreTec.RequestErrorType.CRE_EnemyDisallowedByDlc;
+		case 6004: return global::SyreTec.RequestErrorType.CRE_EnemyDisallowedByMissingFeature;
+		case 6201: return global::SyreTec.RequestErrorType.CRE_ChatChannelNonExistentOrObsolete;
+		case 7001: return global::SyreTec.RequestErrorType.CRE_SpawnPointDisallowedByDlc;
+		case 7002: return global::SyreTec.RequestErrorType.CRE_SpawnPointDisallowedByDisguiseState;
+		case 7003: return global::SyreTec.RequestErrorType.CRE_SpawnPointDisallowedByMissingFeature;
+		case 8001: return global::SyreTec.RequestErrorType.CRE_GravrayDisallowedByDlc;
+		case 8002: return global::SyreTec.RequestErrorType.CRE_GravrayDisallowedByDisguiseState;
+		case 8003: return global::SyreTec.RequestErrorType.CRE_GravrayDisallowedByGlobalRule;
+		case 8004: return global::SyreTec.RequestErrorType.CRE_GravrayDisallowedByMissingFeature;
+		case 9001: return global::SyreTec.RequestErrorType.CRE_CloneActiveNonExistent;
+		case 9002: return global::SyreTec.RequestErrorType.CRE_CloneActiveNotSleeping;
+		case 9003: return global::SyreTec.RequestErrorType.CRE_CloneActiveMovingEntitiesStateChanged;
+		case 9004: return global::SyreTec.RequestErrorType.CRE_CloneActiveDisallowedByMissingFeature;
+		case 10001: return global::SyreTec.RequestErrorType.CRE_SnapshotUnmatchedMessageID;
+		case 10002: return global::SyreTec.RequestErrorType.CRE_SnapshotUnmatchedUpdateIndex;
+		case 10003: return global::SyreTec.RequestErrorType.CRE_SnapshotRequestRejectedSoldOut;
+		case 11001: return global::SyreTec.RequestErrorType.CRE_SharedDataRequestRejectedSoldOut;
+		case 11002: return global::SyreTec.RequestErrorType.CRE_SharedDataNonExistent;
+		case 11003: return global::SyreTec.RequestErrorType.CRE_SharedDataEntryNonExistent;
+		case 11004: return global::SyreTec.RequestErrorType.CRE_SharedDataGetNegative;
+		case 11005: return global::SyreTec.RequestErrorType.CRE_SharedDataInvalidDataType;
+		case 12001: return global::SyreTec.RequestErrorType.CRE_MysteriousGearChestTakeError;
+		case 12002: return global::SyreTec.RequestErrorType.CRE_MysteriousGearChestStackSizeExceedsMaximum;
+		case 12003: return global::SyreTec.RequestErrorType.CRE_MysteriousGearChestUsageOutOfRange;
+		case 12004: return global::SyreTec.RequestErrorType.CRE_MysteriousGearChestNonExistent;
+		case 13001: return global::SyreTec.RequestErrorType.CRE_ArtifactAltarNonExistent;
+		case 100001: return global::SyreTec.RequestErrorType.CRE_PlayerSourceNonExistent;
+		case 100002: return global::SyreTec.RequestErrorType.CRE_PlayerSourceNotSupported;
+		case 100003: return global::SyreTec.RequestErrorType.CRE_PlayerSubmodelStatusUnavailable;
+		case 100004: return global::SyreTec.RequestErrorType.CRE_ChestScriptRewriteProhibited;
+		case 100005: return global::SyreTec.RequestErrorType.CRE_EnemyScriptMissingEnemy;
+		case 100006: return global::SyreTec.RequestErrorType.CRE_EnemyScriptMissingAttribute;
+		case 100007: return global::SyreTec.RequestErrorType.CRE_EnemyScriptRewriteProhibited;
+		case 100008: return global::SyreTec.RequestErrorType.CRE_GlobalScriptEntryNonExistent;
+		case 100009: return global::SyreTec.RequestErrorType.CRE_GlobalScriptSpawnPointNonExistent;
+		case 100010: return global::SyreTec.RequestErrorType.CRE_GlobalScriptExpirationTimeError;
+		case 1000011: return global::SyreTec.RequestErrorType.CRE_InvalidNVIdx;
+		case 100051: return global::SyreTec.RequestErrorType.CRE_DebugNotAGodPlayer;
+		case 100052: return global::SyreTec.RequestErrorType.CRE_DebugNotARaceCharacter;
+		case 101001: return global::SyreTec.RequestErrorType.CRE_RaceReferenceWorldNonExistent;
+		case 101002: return global::SyreTec.RequestErrorType.CRE_RaceReferenceWorldIsTooCrowded;
+		case 101003: return global::SyreTec.RequestErrorType.CRE_RaceReferenceWorldRaceExpired;
+		case 102001: return global::SyreTec.RequestErrorType.CRE_RaceRoomCreateMaximumConcurrentCreation;
+		case 102002: return global::SyreTec.RequestErrorType.CRE_RaceRoomNonExistent;
+		case 102003: return global::SyreTec.RequestErrorType.CRE_RaceRoomFull;
+		case 103001: return global::SyreTec.RequestErrorType.CRE_RaceRoomMemberNonExistent;
+		case 103002: return global::SyreTec.RequestErrorType.CRE_RaceRoomNotProperMember_HISHE_IsBusyNow;
+		case 103003: return global::SyreTec.RequestErrorType.CRE_RaceRoomNotProperMember_TADA_IsNotEnoughGold;
+		case 103004: return global::SyreTec.RequestErrorType.CRE_RaceRoomNotProperMember_TADA_IsNotNormalState;
+		case 103005: return global::SyreTec.RequestErrorType.CRE_RaceRoomNotProperMember_TADA_IsBusNow;
+		case 103006: return global::SyreTec.RequestErrorType.CRE_RaceRoomNotProperMember_IamBusyNow;
+		case 104001: return global::SyreTec.RequestErrorType.CRE_RaceRoomOwnerNonExistent;
+		case 104002: return global::SyreTec.RequestErrorType.CRE_RaceRoomOwnerCandidatesNonExistent;
+		case 104003: return global::SyreTec.RequestErrorType.CRE_RaceRoomCannotCompleteTermination;
+		case 104004: return global::SyreTec.RequestErrorType.CRE_RaceRoomReferenceWorldNonExistent;
+		case 104005: return global::SyreTec.RequestErrorType.CRE_RaceRoomInvitationAlreadyExists;
+		case 200001: return global::SyreTec.RequestErrorType.CRE_GGPackRoomCreationWouldExceedQuota;
+		case 200002: return global::SyreTec.RequestErrorType.CRE_GGPackRoomInvitationRejected;
+		case 200003: return global::SyreTec.RequestErrorType.CRE_GGPackRoomReferenceWorldAccessRejected;
+		case 200004: return global::SyreTec.RequestErrorType.CRE_GGPackRPGCharJoiningRNotSupported;
+		case 200005: return global::SyreTec.RequestErrorType.CRE_GGPackRoomCreationRNotSupported;
+		case 200006: return global::SyreTec.RequestErrorType.CRE_GGPackDRFPenaltyByRoomQuit;
+		case 200007: return global::SyreTec.RequestErrorType.CRE_GGPackDRFPenaltyForMaster;
+		case 200008: return global::SyreTec.RequestErrorType.CRE_GGPackDRFPenaltyForServant;
+		case 200009: return global::SyreTec.RequestErrorType.CRE_GGPackRoomCreationInvalidInput;
+		case 200010: return global::SyreTec.RequestErrorType.CRE_GGPackBJPackRoomsForFirstTwoPlayers;
+		case 200011: return global::SyreTec.RequestErrorType.CRE_GGPackBJPackRoomsForAllPlayers;
+		case 200012: return global::SyreTec.RequestErrorType.CRE_GGPackBJPackRoomsExceptAces;
+		case 200013: return global::SyreTec.RequestErrorType.CRE_GGPackBJPackInvalidPack;
+		case 300001: return global::SyreTec.RequestErrorType.CRE_GGPackSimpleLineRaceRankingOnCompleteEntry;
+		case 300002: return global::SyreTec.RequestErrorType.CRE_GGPackSimpleLineRaceRankingOnPartialEntry;
+		case 300003: return global::SyreTec.RequestErrorType.CRE_GGPackSimpleLineRaceRankingOnFailure;
+		case 300004: return global::SyreTec.RequestErrorType.CRE_GGPackSimpleLineRaceLatestDataIndexRequestLowerThanServer;
+		case 300005: return global::SyreTec.RequestErrorType.CRE_GGPackSimpleLineRaceLatestDataIndexRequestMatchServer;
+		case 300006: return global::SyreTec.RequestErrorType.CRE_GGPackSimpleLineRaceLatestDataIndexRequestHigherThanServer;
+		case 400001: return global::SyreTec.RequestErrorType.CRE_GGPackSkywardHarborRaceDataPlayerCoordinateExceedsRange;
+		case 400002: return global::SyreTec.RequestErrorType.CRE_GGPackSkywardHarborRaceHeightRankingOnCompleteEntry;
+		case 400003: return global::SyreTec.RequestErrorType.CRE_GGPackSkywardHarborRaceHeightRankingOnPartialEntry;
+		case 400004: return global::SyreTec.RequestErrorType.CRE_GGPackSkywardHarborRaceHeightRankingOnFailure;
+		case 500001: return global::SyreTec.RequestErrorType.CRE_GGPackFishingSpotNonExistent;
+		case 500002: return global::SyreTec.RequestErrorType.CRE_GGPackFishingSpotAlreadyInUse;
+		case 1000001: return global::SyreTec.RequestErrorType.CRE_FreezeState;
+		case 1000002: return global::SyreTec.RequestErrorType.CRE_KickLimit;
+		default: source.ThrowEnumException(typeof(global::SyreTec.RequestErrorType), num); return default(global::SyreTec.RequestErrorType);
 		}
 	}
 }

@@ -8,7 +8,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
     /// model assigned to that type, and the same index must select the matching reader on the
     /// receiving side, so client and server agree only while the numbering stays identical on both.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // A key outside 0 to 147 matches no case and the method returns without writing anything,
         // so an unknown key produces an empty field instead of an exception.

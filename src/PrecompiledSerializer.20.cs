@@ -8,7 +8,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 	/// merge into, or null to create a new one, and the returned object is what the caller must
 	/// use, since a read may replace rather than fill the instance passed in.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		// Each key must map to the same type the model registered at that position; changing,
 		// removing or reordering a case makes every later key read into the wrong type, and the

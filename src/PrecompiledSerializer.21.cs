@@ -186,4 +186,13 @@ public sealed partial class PrecompiledSerializer : TypeModel
         // here and updating the capacity above.
         knownTypes.Add(typeof(SyreTec.RequestErrorType), 147);
     }
+
+    /// <summary>
+    /// Answers the index that the table above gives the type, or -1 for a type this model does
+    /// not hold.
+    /// </summary>
+    protected override int GetKeyImpl(Type key)
+    {
+        return knownTypes.TryGetValue(key, out int index) ? index : -1;
+    }
 }

@@ -164,7 +164,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
             // its default when the field is absent, so 0 round-trips without any bytes.
             if (val != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Ranking uses Int64 on both sides; writing it with WriteInt32 would truncate
                 // values above 2,147,483,647.
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
@@ -195,7 +195,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
             int val = obj.ReceivedRewardTier;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             else
@@ -308,7 +308,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
             int val = obj.Stage;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             else
@@ -321,7 +321,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
             // field; the NORMAL case inside the switch is therefore never reached here.
             if (tmp0 != default(global::SyreTec.PlayType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // These numbers must match the reader's mapping exactly; for example RANKING goes
                 // out as 10 and the reader turns 10 back into RANKING, while a value outside the
                 // listed members throws.
@@ -355,7 +355,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
             int val = obj.EventID;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             else
@@ -461,7 +461,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
             // cannot be told apart from an unset id.
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             else
@@ -575,7 +575,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
             // 3 at all.
             if (tmp0 != default(global::SyreTec.DevicePlatformType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 // The wire numbers here and in the reader must stay paired; for example IOS is
                 // sent as 21 and 21 decodes back to IOS, and an undefined value throws.
                 switch (tmp0)

@@ -55,13 +55,13 @@ public sealed partial class PrecompiledSerializer : TypeModel
         // starts at zero.
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.Count;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         System.DateTime valDt = obj.LastCheck;
@@ -116,13 +116,13 @@ public sealed partial class PrecompiledSerializer : TypeModel
         int num = obj.ItemID;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.Count;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
     }
@@ -221,7 +221,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         int num = obj.SendCount;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         System.DateTime valDt = obj.LastSendTime;
@@ -303,7 +303,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         int num = obj.SendCount;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
     }
@@ -347,7 +347,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         // is not written and cannot be told apart from a missing one.
         if (valInt64 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(valInt64, writer);
         }
         string valStr = obj.Title;
@@ -371,43 +371,43 @@ public sealed partial class PrecompiledSerializer : TypeModel
         int num = obj.RewardType;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.RewardID;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.RewardAmount;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         valInt64 = obj.StartTimestamp;
         if (valInt64 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt64(valInt64, writer);
         }
         valInt64 = obj.EndTimestamp;
         if (valInt64 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt64(valInt64, writer);
         }
         num = obj.StartTime;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.EndTime;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         valStr = obj.ProcessID;
@@ -419,7 +419,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         num = obj.MailLimit;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         System.Collections.Generic.List<int> vals = obj.DayOfWeeks;
@@ -430,7 +430,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             // packed form.
             foreach (int val in tmp)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -440,7 +440,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             System.Collections.Generic.List<global::SyreTec.DevicePlatformType> tmp = vals0;
             foreach (global::SyreTec.DevicePlatformType val0 in tmp)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 // Platform values are written as explicit wire numbers rather than cast, so the
                 // enum's C# values must stay mapped to 0, 1, 2, 11, 21 and 22; a member outside
                 // this list throws instead of writing an unreadable number.
@@ -562,7 +562,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Reads varints until the length-delimited block is exhausted; an
                             // empty block adds nothing but still makes the list non-null.
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 num = reader.ReadInt32();
                                 tmpLst.Add(num);
@@ -613,7 +613,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
                         {
                             System.Collections.Generic.List<global::SyreTec.DevicePlatformType> tmpLst = obj2;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 num = reader.ReadInt32();
                         switch(num)

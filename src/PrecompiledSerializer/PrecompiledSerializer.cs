@@ -4,8 +4,6 @@ using System.Linq;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace PrecompiledSerializer
-{
     public sealed partial class PrecompiledSerializer : TypeModel
     {
         /// <summary>
@@ -110,7 +108,7 @@ namespace PrecompiledSerializer
             // is sign-extended and takes ten bytes.
             if (num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
         }
@@ -239,7 +237,7 @@ namespace PrecompiledSerializer
             // IsOverwrite is already true still true on read.
             if (IsOverwrite)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(IsOverwrite, writer);
             }
         }
@@ -879,5 +877,4 @@ namespace PrecompiledSerializer
         }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

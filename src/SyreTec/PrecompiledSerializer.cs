@@ -2,8 +2,6 @@ using System;
 using SyreTec;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace SyreTec
-{
   public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
   {
     
@@ -662,4 +660,3 @@ namespace SyreTec
       return obj;
     }
   }
-}
