@@ -319,7 +319,7 @@ namespace SyreTec
         EVENT_SINGLE = 100,
         EVENT_RANKING = 200,
 
-        // PrecompiledSerializer.13.cs (StageClearInfo; its `Normal`, mapped there to wire 1, is a slip: Message.cs has Normal = 0, so those two lines take `Revenge`, the existing name for 1)
+        // PrecompiledSerializer.13.cs (StageClearInfo; wire 1 there is the existing Revenge)
         Default = 0,
         Infinity = 10,
         Missions = 100,
