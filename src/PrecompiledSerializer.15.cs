@@ -54,7 +54,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
                 case 13001:
                 case 100001: case 100002: case 100003: case 100004: case 100005:
                 case 100006: case 100007: case 100008: case 100009: case 100010:
-                case 1000011:
+                case 100011:
                 case 100051: case 100052:
                 case 101001: case 101002: case 101003:
                 case 102001: case 102002: case 102003:

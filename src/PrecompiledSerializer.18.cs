@@ -162,7 +162,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
 		case global::SyreTec.RequestErrorType.CRE_GlobalScriptEntryNonExistent: global::ProtoBuf.ProtoWriter.WriteInt32((int)100008, dest); break;
 		case global::SyreTec.RequestErrorType.CRE_GlobalScriptSpawnPointNonExistent: global::ProtoBuf.ProtoWriter.WriteInt32((int)100009, dest); break;
 		case global::SyreTec.RequestErrorType.CRE_GlobalScriptExpirationTimeError: global::ProtoBuf.ProtoWriter.WriteInt32((int)100010, dest); break;
-		case global::SyreTec.RequestErrorType.CRE_InvalidNVIdx:  global::ProtoBuf.ProtoWriter.WriteInt32((int)1000011,  dest); break;
+		case global::SyreTec.RequestErrorType.CRE_InvalidNVIdx: global::ProtoBuf.ProtoWriter.WriteInt32((int)100011, dest); break;
 		// Debug-only errors sit at 100051, apart from the run that starts at 100001.
 		case global::SyreTec.RequestErrorType.CRE_DebugNotAGodPlayer: global::ProtoBuf.ProtoWriter.WriteInt32((int)100051, dest); break;
 		case global::SyreTec.RequestErrorType.CRE_DebugNotARaceCharacter: global::ProtoBuf.ProtoWriter.WriteInt32((int)100052, dest); break;
@@ -359,7 +359,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
 		case 100008: return global::SyreTec.RequestErrorType.CRE_GlobalScriptEntryNonExistent;
 		case 100009: return global::SyreTec.RequestErrorType.CRE_GlobalScriptSpawnPointNonExistent;
 		case 100010: return global::SyreTec.RequestErrorType.CRE_GlobalScriptExpirationTimeError;
-		case 1000011: return global::SyreTec.RequestErrorType.CRE_InvalidNVIdx;
+		case 100011: return global::SyreTec.RequestErrorType.CRE_InvalidNVIdx;
 		case 100051: return global::SyreTec.RequestErrorType.CRE_DebugNotAGodPlayer;
 		case 100052: return global::SyreTec.RequestErrorType.CRE_DebugNotARaceCharacter;
 		case 101001: return global::SyreTec.RequestErrorType.CRE_RaceReferenceWorldNonExistent;

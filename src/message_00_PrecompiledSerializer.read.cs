@@ -165,7 +165,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
                         case 100008: _errorType = SyreTec.RequestErrorType.BATTLE_SERVER_ERROR_INVALID_REQUEST; break;
                         case 100009: _errorType = SyreTec.RequestErrorType.BATTLE_SERVER_ERROR_NEED_ACTION; break;
                         case 100010: _errorType = SyreTec.RequestErrorType.BATTLE_SERVER_ERROR_INVALID_ACTION; break;
-                        case 1000011: _errorType = SyreTec.RequestErrorType.BATTLE_SERVER_ERROR_REQUEST_FAILED; break;
+                        case 100011: _errorType = SyreTec.RequestErrorType.BATTLE_SERVER_ERROR_REQUEST_FAILED; break;
                         case 100051: _errorType = SyreTec.RequestErrorType.ARENA_BATTLE_SERVER_ERROR_COMBO_VILOLATION; break;
                         case 100052: _errorType = SyreTec.RequestErrorType.ARENA_BATTLE_SERVER_ERROR_NOT_PROGRESS; break;
                         case 101001: _errorType = SyreTec.RequestErrorType.MY_TEAM_SERVER_ERROR_PROCESS; break;

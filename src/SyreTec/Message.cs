@@ -793,6 +793,7 @@ namespace SyreTec
         CRE_GlobalScriptEntryNonExistent = 100008,
         CRE_GlobalScriptSpawnPointNonExistent = 100009,
         CRE_GlobalScriptExpirationTimeError = 100010,
+        CRE_InvalidNVIdx = 100011,
         CRE_DebugNotAGodPlayer = 100051,
         CRE_DebugNotARaceCharacter = 100052,
         CRE_RaceReferenceWorldNonExistent = 101001,
@@ -839,7 +840,6 @@ namespace SyreTec
         CRE_GGPackFishingSpotAlreadyInUse = 500002,
         CRE_FreezeState = 1000001,
         CRE_KickLimit = 1000002,
-        CRE_InvalidNVIdx = 1000011,
 
         // ResultPacket.ErrorType Read (message_00_PrecompiledSerializer.read.cs)
         NONE = 0,
@@ -963,6 +963,7 @@ namespace SyreTec
         BATTLE_SERVER_ERROR_INVALID_REQUEST = 100008,
         BATTLE_SERVER_ERROR_NEED_ACTION = 100009,
         BATTLE_SERVER_ERROR_INVALID_ACTION = 100010,
+        BATTLE_SERVER_ERROR_REQUEST_FAILED = 100011,
         ARENA_BATTLE_SERVER_ERROR_COMBO_VILOLATION = 100051,
         ARENA_BATTLE_SERVER_ERROR_NOT_PROGRESS = 100052,
         MY_TEAM_SERVER_ERROR_PROCESS = 101001,
@@ -1009,7 +1010,6 @@ namespace SyreTec
         GUILD_DONATION_SERVER_ERROR_ALLOW_ONLY_ONCE = 500002,
         PLAYER_COMMUNICATION_SERVER_ERROR_UNKNOWN = 1000001,
         PLAYER_COMMUNICATION_SERVER_ERROR_INVAILD_BATTLEID = 1000002,
-        BATTLE_SERVER_ERROR_REQUEST_FAILED = 1000011,
     }
 
     #endregion

@@ -106,7 +106,7 @@ namespace SyreTec.Tests
         [InlineData(typeof(IAPTransactionStatus), "kPrepare", "kCompleted")]
         [InlineData(typeof(MessageType), "None", "LCLExitRoom")]
         [InlineData(typeof(RewardType), "G", "Ship")]
-        [InlineData(typeof(RequestErrorType), "CRE_UnknownError", "CRE_InvalidNVIdx")]
+        [InlineData(typeof(RequestErrorType), "CRE_UnknownError", "CRE_KickLimit")]
         public void SingleEnumValueAsMessage(Type type, string first, string last)
         {
             var names = type.GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => f.Name).ToList();

@@ -32,6 +32,16 @@ namespace SyreTec.Tests
         }
 
         [Fact]
+        public void InvalidNVIndexErrorIsWrittenAsTheNextNumberOfItsRun()
+        {
+            Assert.Equal(new byte[] { 0x08, 0xAB, 0x8D, 0x06 }, Bytes(RequestErrorType.CRE_InvalidNVIdx));
+            Assert.Equal(RequestErrorType.CRE_InvalidNVIdx, Read(new byte[] { 0x08, 0xAB, 0x8D, 0x06 }, typeof(RequestErrorType)));
+            var packet = new ResultPacket { ErrorType = RequestErrorType.CRE_InvalidNVIdx };
+            Assert.Equal(new byte[] { 0x10, 0xAB, 0x8D, 0x06 }, Bytes(packet));
+            Assert.Equal(RequestErrorType.BATTLE_SERVER_ERROR_REQUEST_FAILED, ((ResultPacket)Read(Bytes(packet), typeof(ResultPacket))).ErrorType);
+        }
+
+        [Fact]
         public void SubclassOfAContractIsRefused()
         {
             var packet = new RequestPacket { AuthInfo = new DerivedAuthenticationInfo() };
