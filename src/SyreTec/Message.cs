@@ -24,7 +24,6 @@ namespace SyreTec
         RankingFriendsResult = 10,
         ShareReward = 11,
 
-        // PrecompiledSerializer.16.cs (own Write; Read in .17 casts the number)
         None = 0,
         SACCAuth = 101,
         SACCSignup = 102,
@@ -113,7 +112,6 @@ namespace SyreTec
         LCLJoinRoom = 120001,
         LCLExitRoom = 120002,
 
-        // PrecompiledSerializer.11.cs (ResultCacheInfo.RequestType)
         eNone = 0,
         eCS_Activity_Content_REQ = 101,
         eSC_Activity_Content_REQ = 102,
@@ -202,7 +200,6 @@ namespace SyreTec
         eCS_Server_Connect_Check_REQ = 120001,
         eSC_Server_Connect_Check_ACK = 120002,
 
-        // PrecompiledSerializer.13.cs (MessagePacket.MessageType)
         Null = 0,
         ReqVersion = 101,
         ResVersion = 102,
@@ -305,27 +302,23 @@ namespace SyreTec
         Item = 100,
         Friends = 200,
 
-        // PrecompiledSerializer.16.cs (own Write/Read)
         Teemo = 0,
         Soraka = 1,
         DNV = 10,
         DN4399 = 100,
         LineageM = 200,
 
-        // PrecompiledSerializer.5.cs (StageClearRequestMessage Read, StageContinueRequestMessage)
         NORMAL = 0,
         TIMEATTACK = 1,
         RANKING = 10,
         EVENT_SINGLE = 100,
         EVENT_RANKING = 200,
 
-        // PrecompiledSerializer.13.cs (StageClearInfo; wire 1 there is the existing Revenge)
         Default = 0,
         Infinity = 10,
         Missions = 100,
         Tutorial = 200,
 
-        // SyreTec.Serializer.cs (PlayInfo)
         NormalPlay = 0,
         ContinuePlay = 1,
         HelpPlay = 10,
@@ -352,7 +345,6 @@ namespace SyreTec
 
         Sms = 5,
 
-        // PrecompiledSerializer.16.cs (own Write/Read)
         Mobile = 0,
         GM_NoticeToS = 1,
         LegendMobile = 2,
@@ -360,7 +352,6 @@ namespace SyreTec
         LineageM = 4,
         YunXiaoBill = 5,
 
-        // SyreTec/PrecompiledSerializer.cs (PlatformMessageSendInfo)
         _Unkown = 0,
         Invite = 1,
         GiftGetT = 2,
@@ -374,7 +365,6 @@ namespace SyreTec
     /// </summary>
     public enum ADType
     {
-        // ADType Write/Read (message_00_PrecompiledSerializer.write.cs)
         NONE = 0,
         DAILY = 1,
         ADIVE_TICKET = 2,
@@ -383,7 +373,6 @@ namespace SyreTec
         MOMENTARY_EP = 5,
         MOMENTARY_LP = 6,
 
-        // ADRequest.adType (PrecompiledSerializer.cs)
         eADBefCoin = 0,
         eADPlusCoin = 1,
         eADBefCoinB = 2,
@@ -398,7 +387,6 @@ namespace SyreTec
     /// </summary>
     public enum CharacterGachaType
     {
-        // CharacterGachaType Write/Read (message_01_PrecompiledSerializer.write.cs)
         NONE = 0,
         CrystalSingle = 101,
         CrystalMulti = 102,
@@ -414,7 +402,6 @@ namespace SyreTec
         PriceTicketSingle = 307,
         PriceTicketPaymentMix = 309,
 
-        // CharacterGachaBuyRequest.GachaType (PrecompiledSerializer.cs)
         CharacterGachaTypeNone = 0,
         CharacterGachaTypeNormal = 101,
         CharacterGachaTypeItem = 102,
@@ -436,7 +423,6 @@ namespace SyreTec
     /// </summary>
     public enum IAPPlatformType
     {
-        // IAPPlatformType Write (message_0c_PrecompiledSerializer.write.cs)
         NONE = 0,
         APPLE = 1,
         GOOGLE = 2,
@@ -444,7 +430,6 @@ namespace SyreTec
         ANDROID_OBB = 21,
         IOS_OBB = 22,
 
-        // IAPPlatformType Read (PrecompiledSerializer.16.cs)
         AppStore = 0,
         GooglePlay = 1,
         YYB = 2,
@@ -452,7 +437,6 @@ namespace SyreTec
         YYBCNRelease = 21,
         AppStoreYunXiao = 22,
 
-        // IAPReadyRequest / IAPValidationRequest (PrecompiledSerializer.2.cs)
         LocalBuyAmazon = 0,
         LocalBuy = 1,
         LocalBuyPass = 2,
@@ -460,7 +444,6 @@ namespace SyreTec
         LocalBuyEuNA = 21,
         LocalBuyEuNAInvalidCountry = 22,
 
-        // IAPTransactionInfo.Platform (PrecompiledSerializer.10.cs)
         None = -1,
         iOS = 1,
         Android = 1,
@@ -475,7 +458,6 @@ namespace SyreTec
     /// </summary>
     public enum DevicePlatformType
     {
-        // DevicePlatformType Write/Read (PrecompiledSerializer.16.cs)
         kiOS = 0,
         kAndroid = 1,
         kWindows = 2,
@@ -483,7 +465,6 @@ namespace SyreTec
         kYYB = 21,
         kBili = 22,
 
-        // LoginEventInfo.PlatformList (PrecompiledSerializers.cs)
         Win = 0,
         IOS = 1,
         Android = 2,
@@ -491,21 +472,18 @@ namespace SyreTec
         EP = 21,
         MM = 22,
 
-        // UserLoginRequestMessage.Platform (PrecompiledSerializer.6.cs)
         Unknown = 0,
         OSX = 1,
         IPhone = 21,
         IPad = 22,
         Windows = 11,
 
-        // UserJoinRequestMessage.Platform (PrecompiledSerializer.5.cs)
         UNKNOWN = 0,
         MOBILE = 2,
         ANDROID = 11,
         IOS_WEB = 22,
         WEBGL = 21,
 
-        // RequestPacket.Platform (PrecompiledSerializer.14.cs)
         DP_NULL = 0,
         DP_MACOS = 1,
         DP_WINDOWS = 2,
@@ -519,30 +497,25 @@ namespace SyreTec
     /// </summary>
     public enum PlatformType
     {
-        // PlatformType Write/Read (PrecompiledSerializer.16.cs)
         kWebpack = 0,
         kiOS = 1,
         kAndroid = 2,
         kPC = 3,
 
-        // UserLoginResultMessage.Platform (Write PrecompiledSerializer.6.cs; Read PrecompiledSerializer.7.cs casts 0..3)
         Unknown = 0,
         LoginServer = 1,
         MainServer = 2,
         ChatServer = 3,
 
-        // FriendsCacheInfo.Platform (PrecompiledSerializer.9.cs)
         Google = 0,
         GameCenter = 1,
         Facebook = 2,
         Mixi = 3,
 
-        // PlatformFriendCacheInfo / PlatformInfo (SyreTec/PrecompiledSerializer.cs)
         _Unkown = 0,
         Kaka = 1,
         PW = 3,
 
-        // PlatformRewardInfo.platform (SyreTec.Serializer.cs)
         None = 0,
         test_facebook = 1,
         test_google = 2,
@@ -554,7 +527,6 @@ namespace SyreTec
     /// </summary>
     public enum AuthenticaionType
     {
-        // AuthenticaionType Write/Read (PrecompiledSerializer.16.cs)
         kGuest = 0,
         kFaceBook = 1,
         kTwitter = 2,
@@ -567,7 +539,6 @@ namespace SyreTec
     /// </summary>
     public enum StringType
     {
-        // StringType Write/Read (PrecompiledSerializer.16.cs)
         kEmail = 0,
         kPhoneNumber = 1,
         kNickName = 2,
@@ -576,7 +547,6 @@ namespace SyreTec
         kOperatingSystem = 5,
         kDeviceModel = 6,
 
-        // PostInfo Write (SyreTec.Serializer.cs)
         NormalStr = 0,
         ItemName = 1,
         ItemDesc = 2,
@@ -585,7 +555,6 @@ namespace SyreTec
         SkillName = 5,
         SkillDesc = 6,
 
-        // PostInfo Read (PrecompiledSerializer.10.cs)
         Plain = 0,
         Locale = 1,
         LocaleTable = 2,
@@ -600,17 +569,14 @@ namespace SyreTec
     /// </summary>
     public enum PostType
     {
-        // PostType Write/Read (PrecompiledSerializer.16.cs)
         None = 0,
         Text = 1,
         Picture = 2,
 
-        // PostInfo Write (SyreTec.Serializer.cs)
         InAppPost = 0,
         InGameMail = 1,
         InGamePost = 2,
 
-        // PostInfo Read (PrecompiledSerializer.10.cs)
         Announcement = 0,
         FriendRequest = 1,
         Mail = 2,
@@ -621,12 +587,10 @@ namespace SyreTec
     /// </summary>
     public enum IAPTransactionStatus
     {
-        // IAPTransactionStatus Write/Read (PrecompiledSerializer.16.cs)
         kPrepare = 0,
         kPurchased = 1,
         kCompleted = 2,
 
-        // IAPTransactionInfo.Status (PrecompiledSerializer.10.cs)
         None = 0,
         InProgress = 1,
         Completed = 2,
@@ -637,7 +601,6 @@ namespace SyreTec
     /// </summary>
     public enum RewardType
     {
-        // RewardType Write (PrecompiledSerializer.17.cs)
         G = 0,
         Dice = 1,
         Tail = 2,
@@ -651,7 +614,6 @@ namespace SyreTec
         StoneKing = 41,
         Ship = 101,
 
-        // RewardInfo.RewardType (PrecompiledSerializer.11.cs)
         eShard_Area = 0,
         eHero = 1,
         eItem = 2,
@@ -671,7 +633,6 @@ namespace SyreTec
     /// </summary>
     public enum RequestErrorType
     {
-        // RequestErrorType Write (PrecompiledSerializer.18.cs)
         CRE_UnknownError = 0,
         CRE_ProtocolMismatchClient = 1,
         CRE_ProtocolMismatchServer = 2,
@@ -841,7 +802,6 @@ namespace SyreTec
         CRE_FreezeState = 1000001,
         CRE_KickLimit = 1000002,
 
-        // ResultPacket.ErrorType Read (message_00_PrecompiledSerializer.read.cs)
         NONE = 0,
         COMM_ERROR_GENERAL = 1,
         COMM_ERROR_ACCESSTOKEN = 2,
