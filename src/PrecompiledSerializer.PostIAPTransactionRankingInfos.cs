@@ -8,141 +8,140 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 	/// Reads a PostInfo from the current message, merging into the supplied instance or creating
 	/// one on the first field. An empty message still yields a new instance, never null.
 	/// </summary>
-	private static SyreTec.PostInfo Read(SyreTec.PostInfo a, ProtoBuf.ProtoReader b)
+	private static SyreTec.PostInfo Read(SyreTec.PostInfo obj, ProtoBuf.ProtoReader reader)
 	{
 		SyreTec.StringType stringType = default(SyreTec.StringType);
 		SyreTec.PostType postType = default(SyreTec.PostType);
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			string string2;
+			string text;
 			int enumValue;
 			if (fieldNumber == 1)
 			{
 				// The instance is created lazily and registered with the reader before any of its
 				// fields are read. This lets references encountered later inside the same message
 				// resolve to it.
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local, b);
-					a = local;
+					ProtoBuf.ProtoReader.NoteObject(local, reader);
+					obj = local;
 				}
-				string2 = b.ReadString();
+				text = reader.ReadString();
 				// A null read leaves the existing value in place, so merging into an existing
 				// object never clears a string.
-				if (string2 != null)
+				if (text != null)
 				{
-					a.UID = string2;
+					obj.UID = text;
 				}
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local2 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local2, b);
-					a = local2;
+					ProtoBuf.ProtoReader.NoteObject(local2, reader);
+					obj = local2;
 				}
-				string2 = b.ReadString();
-				if (string2 != null)
+				text = reader.ReadString();
+				if (text != null)
 				{
-					a.Title = string2;
+					obj.Title = text;
 				}
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local3 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local3, b);
-					a = local3;
+					ProtoBuf.ProtoReader.NoteObject(local3, reader);
+					obj = local3;
 				}
-				string2 = b.ReadString();
-				if (string2 != null)
+				text = reader.ReadString();
+				if (text != null)
 				{
-					a.Description = string2;
+					obj.Description = text;
 				}
 				continue;
 			}
 			if (fieldNumber == 4)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local4 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local4, b);
-					a = local4;
+					ProtoBuf.ProtoReader.NoteObject(local4, reader);
+					obj = local4;
 				}
-				string2 = b.ReadString();
-				if (string2 != null)
+				text = reader.ReadString();
+				if (text != null)
 				{
-					a.Sender = string2;
+					obj.Sender = text;
 				}
 				continue;
 			}
 			if (fieldNumber == 5)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local5 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local5, b);
-					a = local5;
+					ProtoBuf.ProtoReader.NoteObject(local5, reader);
+					obj = local5;
 				}
-				string2 = b.ReadString();
-				if (string2 != null)
+				text = reader.ReadString();
+				if (text != null)
 				{
-					a.Owner = string2;
+					obj.Owner = text;
 				}
 				continue;
 			}
 			if (fieldNumber == 6)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local6 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local6, b);
-					a = local6;
+					ProtoBuf.ProtoReader.NoteObject(local6, reader);
+					obj = local6;
 				}
-				a.ExpiredTime = ProtoBuf.BclHelpers.ReadDateTime(b);
+				obj.ExpiredTime = ProtoBuf.BclHelpers.ReadDateTime(reader);
 				continue;
 			}
 			if (fieldNumber == 7)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local7 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local7, b);
-					a = local7;
+					ProtoBuf.ProtoReader.NoteObject(local7, reader);
+					obj = local7;
 				}
 				// The current Reward is passed in so the nested message merges into it. Reward is
 				// replaced only when the nested read returns a non-null result.
-				SyreTec.RewardInfo reward = a.Reward;
+				SyreTec.RewardInfo reward = obj.Reward;
 				// The sub-item token bounds the nested read to its length prefix. EndSubItem must
 				// follow even when the nested message is empty, or the outer stream stays
 				// misaligned.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-				SyreTec.RewardInfo local8 = Read(reward, b);
-				ProtoBuf.ProtoReader.EndSubItem(token, b);
-				SyreTec.RewardInfo local9 = local8;
-				if (local9 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				SyreTec.RewardInfo local8 = Read(reward, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (local8 != null)
 				{
-					a.Reward = local9;
+					obj.Reward = local8;
 				}
 				continue;
 			}
 			if (fieldNumber == 8)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local10 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local10, b);
-					a = local10;
+					ProtoBuf.ProtoReader.NoteObject(local10, reader);
+					obj = local10;
 				}
 				// Wire values 0 to 6 map to StringType in declared order. Any other value raises
 				// an enum exception rather than storing an unknown kind.
-				enumValue = b.ReadInt32();
+				enumValue = reader.ReadInt32();
 				switch (enumValue)
 				{
 				case 0:
@@ -167,21 +166,21 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 					stringType = SyreTec.StringType.Raw;
 					break;
 				default:
-					b.ThrowEnumException(typeof(SyreTec.StringType), enumValue);
+					reader.ThrowEnumException(typeof(SyreTec.StringType), enumValue);
 					break;
 				}
-				a.TitleType = stringType;
+				obj.TitleType = stringType;
 				continue;
 			}
 			if (fieldNumber == 9)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local11 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local11, b);
-					a = local11;
+					ProtoBuf.ProtoReader.NoteObject(local11, reader);
+					obj = local11;
 				}
-				enumValue = b.ReadInt32();
+				enumValue = reader.ReadInt32();
 				switch (enumValue)
 				{
 				case 0:
@@ -206,23 +205,23 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 					stringType = SyreTec.StringType.Raw;
 					break;
 				default:
-					b.ThrowEnumException(typeof(SyreTec.StringType), enumValue);
+					reader.ThrowEnumException(typeof(SyreTec.StringType), enumValue);
 					break;
 				}
-				a.DescriptionType = stringType;
+				obj.DescriptionType = stringType;
 				continue;
 			}
 			if (fieldNumber == 10)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local12 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local12, b);
-					a = local12;
+					ProtoBuf.ProtoReader.NoteObject(local12, reader);
+					obj = local12;
 				}
 				// PostType accepts only 0 to 2. Other numbers throw, so a newer server adding post
 				// kinds will fail this read.
-				enumValue = b.ReadInt32();
+				enumValue = reader.ReadInt32();
 				switch (enumValue)
 				{
 				case 0:
@@ -235,24 +234,24 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 					postType = SyreTec.PostType.Mail;
 					break;
 				default:
-					b.ThrowEnumException(typeof(SyreTec.PostType), enumValue);
+					reader.ThrowEnumException(typeof(SyreTec.PostType), enumValue);
 					break;
 				}
-				a.PostType = postType;
+				obj.PostType = postType;
 				continue;
 			}
 			if (fieldNumber == 11)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local13 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local13, b);
-					a = local13;
+					ProtoBuf.ProtoReader.NoteObject(local13, reader);
+					obj = local13;
 				}
-				string2 = b.ReadString();
-				if (string2 != null)
+				text = reader.ReadString();
+				if (text != null)
 				{
-					a.Notice = string2;
+					obj.Notice = text;
 				}
 				continue;
 			}
@@ -260,22 +259,22 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 			// still created, so any field at all produces an instance.
 			if (fieldNumber != 12)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.PostInfo local16 = new SyreTec.PostInfo();
-					ProtoBuf.ProtoReader.NoteObject(local16, b);
-					a = local16;
+					ProtoBuf.ProtoReader.NoteObject(local16, reader);
+					obj = local16;
 				}
-				b.SkipField();
+				reader.SkipField();
 				continue;
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				SyreTec.PostInfo local14 = new SyreTec.PostInfo();
-				ProtoBuf.ProtoReader.NoteObject(local14, b);
-				a = local14;
+				ProtoBuf.ProtoReader.NoteObject(local14, reader);
+				obj = local14;
 			}
-			enumValue = b.ReadInt32();
+			enumValue = reader.ReadInt32();
 			switch (enumValue)
 			{
 			case 0:
@@ -300,119 +299,119 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 				stringType = SyreTec.StringType.Raw;
 				break;
 			default:
-				b.ThrowEnumException(typeof(SyreTec.StringType), enumValue);
+				reader.ThrowEnumException(typeof(SyreTec.StringType), enumValue);
 				break;
 			}
-			a.NoticeType = stringType;
+			obj.NoticeType = stringType;
 		}
 		// Covers a message with no fields: the caller always receives an object.
-		if (a == null)
+		if (obj == null)
 		{
 			SyreTec.PostInfo local15 = new SyreTec.PostInfo();
-			ProtoBuf.ProtoReader.NoteObject(local15, b);
-			a = local15;
+			ProtoBuf.ProtoReader.NoteObject(local15, reader);
+			obj = local15;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes only non-default fields. Zero numbers, null strings and a false bool are left off the
 	/// wire, and readers restore them as defaults.
 	/// </summary>
-	private static void Write(SyreTec.IAPTransactionInfo a, ProtoBuf.ProtoWriter b)
+	private static void Write(SyreTec.IAPTransactionInfo obj, ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A subclass would lose its extra members here, so an
 		// unexpected subtype throws instead of being written as its base.
-		if (a.GetType() != typeof(SyreTec.IAPTransactionInfo))
+		if (obj.GetType() != typeof(SyreTec.IAPTransactionInfo))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.IAPTransactionInfo), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.IAPTransactionInfo), obj.GetType());
 		}
 		// A null payload is omitted. An empty string is still written and reads back as empty, not
 		// null.
-		string developerPayload = a.DeveloperPayload;
+		string developerPayload = obj.DeveloperPayload;
 		if (developerPayload != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(developerPayload, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(developerPayload, writer);
 		}
-		int iAPID = a.IAPID;
+		int iAPID = obj.IAPID;
 		if (iAPID != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(iAPID, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(iAPID, writer);
 		}
-		SyreTec.IAPPlatformType platform = a.Platform;
+		SyreTec.IAPPlatformType platform = obj.Platform;
 		// Field 3 is written only when Platform differs from the value the reader produces for
 		// wire 0. This keeps the wire-0 value implicit, as protobuf defaults are.
 		if (platform != ~SyreTec.IAPPlatformType.None)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			SyreTec.IAPPlatformType value = platform;
 			if (value == ~SyreTec.IAPPlatformType.None)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
 			else if (value == (SyreTec.IAPPlatformType.iOS | SyreTec.IAPPlatformType.Android))
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
 			else if (value == SyreTec.IAPPlatformType.Dummy)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
 			else if (value == SyreTec.IAPPlatformType.Cheat)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(11, b);
+				ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 			}
 			else if (value == SyreTec.IAPPlatformType.TapJoy)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(21, b);
+				ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 			}
 			else if (value == SyreTec.IAPPlatformType.Adfinity)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(22, b);
+				ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 			}
 			else
 			{
 				// An enum value outside the mapping table throws rather than writing an unreadable
 				// number.
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, value);
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
-		long startTimestamp = a.StartTimestamp;
+		long startTimestamp = obj.StartTimestamp;
 		if (startTimestamp != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt64(startTimestamp, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(startTimestamp, writer);
 		}
-		long finishTimestamp = a.FinishTimestamp;
+		long finishTimestamp = obj.FinishTimestamp;
 		if (finishTimestamp != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt64(finishTimestamp, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(finishTimestamp, writer);
 		}
-		SyreTec.IAPTransactionStatus status = a.Status;
+		SyreTec.IAPTransactionStatus status = obj.Status;
 		// A None status is not written; readers fall back to the type's default when field 6 is
 		// absent.
 		if (status != SyreTec.IAPTransactionStatus.None)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			SyreTec.IAPTransactionStatus value = status;
 			if (value == SyreTec.IAPTransactionStatus.None)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
 			else if (value == SyreTec.IAPTransactionStatus.InProgress)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
 			else if (value == SyreTec.IAPTransactionStatus.Completed)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
 			else
 			{
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, value);
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 	}
@@ -421,189 +420,189 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 	/// Reads an IAPTransactionInfo, merging into the given instance or creating one. The enum
 	/// tables must mirror those in the matching Write.
 	/// </summary>
-	private static SyreTec.IAPTransactionInfo Read(SyreTec.IAPTransactionInfo a, ProtoBuf.ProtoReader b)
+	private static SyreTec.IAPTransactionInfo Read(SyreTec.IAPTransactionInfo obj, ProtoBuf.ProtoReader reader)
 	{
 		SyreTec.IAPPlatformType platformType = default(SyreTec.IAPPlatformType);
 		SyreTec.IAPTransactionStatus transactionStatus = default(SyreTec.IAPTransactionStatus);
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			string string2;
-			int int2;
+			string text;
+			int number;
 			if (fieldNumber == 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.IAPTransactionInfo local = new SyreTec.IAPTransactionInfo();
-					ProtoBuf.ProtoReader.NoteObject(local, b);
-					a = local;
+					ProtoBuf.ProtoReader.NoteObject(local, reader);
+					obj = local;
 				}
-				string2 = b.ReadString();
-				if (string2 != null)
+				text = reader.ReadString();
+				if (text != null)
 				{
-					a.DeveloperPayload = string2;
+					obj.DeveloperPayload = text;
 				}
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.IAPTransactionInfo local2 = new SyreTec.IAPTransactionInfo();
-					ProtoBuf.ProtoReader.NoteObject(local2, b);
-					a = local2;
+					ProtoBuf.ProtoReader.NoteObject(local2, reader);
+					obj = local2;
 				}
-				int2 = b.ReadInt32();
+				number = reader.ReadInt32();
 				// Int32 fields are assigned even when zero, so an explicit zero on the wire
 				// overwrites a merged value.
-				a.IAPID = int2;
+				obj.IAPID = number;
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.IAPTransactionInfo local3 = new SyreTec.IAPTransactionInfo();
-					ProtoBuf.ProtoReader.NoteObject(local3, b);
-					a = local3;
+					ProtoBuf.ProtoReader.NoteObject(local3, reader);
+					obj = local3;
 				}
-				int2 = b.ReadInt32();
-				if (int2 == 0)
+				number = reader.ReadInt32();
+				if (number == 0)
 				{
 					// Wire values are not the enum's own numbers. 0, 1, 2, 11, 21 and 22 map to
 					// specific members, and any other number raises an enum exception. The writer
 					// uses the same table in reverse, so the two must change together.
 					platformType = ~SyreTec.IAPPlatformType.None;
 				}
-				else if (int2 == 1)
+				else if (number == 1)
 				{
 					platformType = SyreTec.IAPPlatformType.iOS | SyreTec.IAPPlatformType.Android;
 				}
-				else if (int2 == 2)
+				else if (number == 2)
 				{
 					platformType = SyreTec.IAPPlatformType.Dummy;
 				}
-				else if (int2 == 11)
+				else if (number == 11)
 				{
 					platformType = SyreTec.IAPPlatformType.Cheat;
 				}
-				else if (int2 == 21)
+				else if (number == 21)
 				{
 					platformType = SyreTec.IAPPlatformType.TapJoy;
 				}
-				else if (int2 == 22)
+				else if (number == 22)
 				{
 					platformType = SyreTec.IAPPlatformType.Adfinity;
 				}
 				else
 				{
-					b.ThrowEnumException(typeof(SyreTec.IAPPlatformType), int2);
+					reader.ThrowEnumException(typeof(SyreTec.IAPPlatformType), number);
 				}
-				a.Platform = platformType;
+				obj.Platform = platformType;
 				continue;
 			}
 			if (fieldNumber == 4)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.IAPTransactionInfo local4 = new SyreTec.IAPTransactionInfo();
-					ProtoBuf.ProtoReader.NoteObject(local4, b);
-					a = local4;
+					ProtoBuf.ProtoReader.NoteObject(local4, reader);
+					obj = local4;
 				}
 				// Timestamps are plain 64-bit integers; no unit or epoch conversion happens here.
-				a.StartTimestamp = b.ReadInt64();
+				obj.StartTimestamp = reader.ReadInt64();
 				continue;
 			}
 			if (fieldNumber == 5)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.IAPTransactionInfo local5 = new SyreTec.IAPTransactionInfo();
-					ProtoBuf.ProtoReader.NoteObject(local5, b);
-					a = local5;
+					ProtoBuf.ProtoReader.NoteObject(local5, reader);
+					obj = local5;
 				}
-				a.FinishTimestamp = b.ReadInt64();
+				obj.FinishTimestamp = reader.ReadInt64();
 				continue;
 			}
 			if (fieldNumber != 6)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.IAPTransactionInfo local8 = new SyreTec.IAPTransactionInfo();
-					ProtoBuf.ProtoReader.NoteObject(local8, b);
-					a = local8;
+					ProtoBuf.ProtoReader.NoteObject(local8, reader);
+					obj = local8;
 				}
-				b.SkipField();
+				reader.SkipField();
 				continue;
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				SyreTec.IAPTransactionInfo local6 = new SyreTec.IAPTransactionInfo();
-				ProtoBuf.ProtoReader.NoteObject(local6, b);
-				a = local6;
+				ProtoBuf.ProtoReader.NoteObject(local6, reader);
+				obj = local6;
 			}
-			int2 = b.ReadInt32();
-			if (int2 == 0)
+			number = reader.ReadInt32();
+			if (number == 0)
 			{
 				transactionStatus = SyreTec.IAPTransactionStatus.None;
 			}
-			else if (int2 == 1)
+			else if (number == 1)
 			{
 				transactionStatus = SyreTec.IAPTransactionStatus.InProgress;
 			}
-			else if (int2 == 2)
+			else if (number == 2)
 			{
 				transactionStatus = SyreTec.IAPTransactionStatus.Completed;
 			}
 			else
 			{
-				b.ThrowEnumException(typeof(SyreTec.IAPTransactionStatus), int2);
+				reader.ThrowEnumException(typeof(SyreTec.IAPTransactionStatus), number);
 			}
-			a.Status = transactionStatus;
+			obj.Status = transactionStatus;
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			SyreTec.IAPTransactionInfo local7 = new SyreTec.IAPTransactionInfo();
-			ProtoBuf.ProtoReader.NoteObject(local7, b);
-			a = local7;
+			ProtoBuf.ProtoReader.NoteObject(local7, reader);
+			obj = local7;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes a RankingSeasonInfo. Season 0, score 0, group 0 and a false reward flag are all
 	/// omitted.
 	/// </summary>
-	private static void Write(SyreTec.RankingSeasonInfo a, ProtoBuf.ProtoWriter b)
+	private static void Write(SyreTec.RankingSeasonInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(SyreTec.RankingSeasonInfo))
+		if (obj.GetType() != typeof(SyreTec.RankingSeasonInfo))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.RankingSeasonInfo), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.RankingSeasonInfo), obj.GetType());
 		}
-		int season = a.Season;
+		int season = obj.Season;
 		if (season != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(season, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(season, writer);
 		}
-		long score = a.Score;
+		long score = obj.Score;
 		if (score != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt64(score, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(score, writer);
 		}
-		bool isRewardReceived = a.IsRewardReceived;
+		bool isRewardReceived = obj.IsRewardReceived;
 		if (isRewardReceived)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			// Reached only when the flag is true, so the wire value is always 1 here.
-			ProtoBuf.ProtoWriter.WriteBoolean(isRewardReceived, b);
+			ProtoBuf.ProtoWriter.WriteBoolean(isRewardReceived, writer);
 		}
-		int group = a.Group;
+		int group = obj.Group;
 		if (group != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(group, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(group, writer);
 		}
 	}
 
@@ -611,107 +610,107 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 	/// Reads a RankingSeasonInfo field by field. Absent fields keep whatever the supplied instance
 	/// held.
 	/// </summary>
-	private static SyreTec.RankingSeasonInfo Read(SyreTec.RankingSeasonInfo a, ProtoBuf.ProtoReader b)
+	private static SyreTec.RankingSeasonInfo Read(SyreTec.RankingSeasonInfo obj, ProtoBuf.ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber == 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingSeasonInfo local = new SyreTec.RankingSeasonInfo();
-					ProtoBuf.ProtoReader.NoteObject(local, b);
-					a = local;
+					ProtoBuf.ProtoReader.NoteObject(local, reader);
+					obj = local;
 				}
-				a.Season = b.ReadInt32();
+				obj.Season = reader.ReadInt32();
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingSeasonInfo local2 = new SyreTec.RankingSeasonInfo();
-					ProtoBuf.ProtoReader.NoteObject(local2, b);
-					a = local2;
+					ProtoBuf.ProtoReader.NoteObject(local2, reader);
+					obj = local2;
 				}
-				a.Score = b.ReadInt64();
+				obj.Score = reader.ReadInt64();
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingSeasonInfo local3 = new SyreTec.RankingSeasonInfo();
-					ProtoBuf.ProtoReader.NoteObject(local3, b);
-					a = local3;
+					ProtoBuf.ProtoReader.NoteObject(local3, reader);
+					obj = local3;
 				}
-				a.IsRewardReceived = b.ReadBoolean();
+				obj.IsRewardReceived = reader.ReadBoolean();
 				continue;
 			}
 			if (fieldNumber == 4)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingSeasonInfo local4 = new SyreTec.RankingSeasonInfo();
-					ProtoBuf.ProtoReader.NoteObject(local4, b);
-					a = local4;
+					ProtoBuf.ProtoReader.NoteObject(local4, reader);
+					obj = local4;
 				}
-				a.Group = b.ReadInt32();
+				obj.Group = reader.ReadInt32();
 				continue;
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				SyreTec.RankingSeasonInfo local5 = new SyreTec.RankingSeasonInfo();
-				ProtoBuf.ProtoReader.NoteObject(local5, b);
-				a = local5;
+				ProtoBuf.ProtoReader.NoteObject(local5, reader);
+				obj = local5;
 			}
-			b.SkipField();
+			reader.SkipField();
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			SyreTec.RankingSeasonInfo local6 = new SyreTec.RankingSeasonInfo();
-			ProtoBuf.ProtoReader.NoteObject(local6, b);
-			a = local6;
+			ProtoBuf.ProtoReader.NoteObject(local6, reader);
+			obj = local6;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes a RankingUserInfo. The score list uses the unpacked form: one field-5 header per
 	/// element, in list order.
 	/// </summary>
-	private static void Write(SyreTec.RankingUserInfo a, ProtoBuf.ProtoWriter b)
+	private static void Write(SyreTec.RankingUserInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(SyreTec.RankingUserInfo))
+		if (obj.GetType() != typeof(SyreTec.RankingUserInfo))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.RankingUserInfo), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.RankingUserInfo), obj.GetType());
 		}
-		string uID = a.UID;
+		string uID = obj.UID;
 		if (uID != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(uID, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(uID, writer);
 		}
-		int group = a.Group;
+		int group = obj.Group;
 		if (group != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(group, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(group, writer);
 		}
-		string nickname = a.Nickname;
+		string nickname = obj.Nickname;
 		if (nickname != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(nickname, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(nickname, writer);
 		}
-		string profileImage = a.ProfileImage;
+		string profileImage = obj.ProfileImage;
 		if (profileImage != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(profileImage, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(profileImage, writer);
 		}
-		System.Collections.Generic.List<int> scoreList = a.ScoreList;
+		System.Collections.Generic.List<int> scoreList = obj.ScoreList;
 		// A null list and an empty list both write nothing, so both read back as whatever list the
 		// target already holds.
 		if (scoreList != null)
@@ -721,21 +720,21 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					int scoreValue = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(scoreValue, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(scoreValue, writer);
 				}
 			}
 		}
 		// Field 6 is always written, even for a default DateTime, unlike the other fields, which
 		// are skipped when they hold their default value.
-		System.DateTime lastcheck = a.Lastcheck;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-		ProtoBuf.BclHelpers.WriteDateTime(lastcheck, b);
-		int characterID = a.CharacterID;
+		System.DateTime lastcheck = obj.Lastcheck;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+		ProtoBuf.BclHelpers.WriteDateTime(lastcheck, writer);
+		int characterID = obj.CharacterID;
 		if (characterID != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(characterID, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(characterID, writer);
 		}
 	}
 
@@ -743,79 +742,79 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 	/// Reads a RankingUserInfo, merging into the given instance. Strings are kept when the wire
 	/// gives null, and scores are appended.
 	/// </summary>
-	private static SyreTec.RankingUserInfo Read(SyreTec.RankingUserInfo a, ProtoBuf.ProtoReader b)
+	private static SyreTec.RankingUserInfo Read(SyreTec.RankingUserInfo obj, ProtoBuf.ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber == 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingUserInfo local = new SyreTec.RankingUserInfo();
-					ProtoBuf.ProtoReader.NoteObject(local, b);
-					a = local;
+					ProtoBuf.ProtoReader.NoteObject(local, reader);
+					obj = local;
 				}
-				string uID = b.ReadString();
+				string uID = reader.ReadString();
 				if (uID != null)
 				{
-					a.UID = uID;
+					obj.UID = uID;
 				}
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingUserInfo local2 = new SyreTec.RankingUserInfo();
-					ProtoBuf.ProtoReader.NoteObject(local2, b);
-					a = local2;
+					ProtoBuf.ProtoReader.NoteObject(local2, reader);
+					obj = local2;
 				}
-				int group = b.ReadInt32();
-				a.Group = group;
+				int group = reader.ReadInt32();
+				obj.Group = group;
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingUserInfo local3 = new SyreTec.RankingUserInfo();
-					ProtoBuf.ProtoReader.NoteObject(local3, b);
-					a = local3;
+					ProtoBuf.ProtoReader.NoteObject(local3, reader);
+					obj = local3;
 				}
-				string nickname = b.ReadString();
+				string nickname = reader.ReadString();
 				if (nickname != null)
 				{
-					a.Nickname = nickname;
+					obj.Nickname = nickname;
 				}
 				continue;
 			}
 			if (fieldNumber == 4)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingUserInfo local4 = new SyreTec.RankingUserInfo();
-					ProtoBuf.ProtoReader.NoteObject(local4, b);
-					a = local4;
+					ProtoBuf.ProtoReader.NoteObject(local4, reader);
+					obj = local4;
 				}
-				string profileImage = b.ReadString();
+				string profileImage = reader.ReadString();
 				if (profileImage != null)
 				{
-					a.ProfileImage = profileImage;
+					obj.ProfileImage = profileImage;
 				}
 				continue;
 			}
 			if (fieldNumber == 5)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingUserInfo local5 = new SyreTec.RankingUserInfo();
-					ProtoBuf.ProtoReader.NoteObject(local5, b);
-					a = local5;
+					ProtoBuf.ProtoReader.NoteObject(local5, reader);
+					obj = local5;
 				}
 				// New values are appended to any list already on the record. A list is created
 				// only when the record has none.
-				System.Collections.Generic.List<int> list = a.ScoreList;
+				System.Collections.Generic.List<int> list = obj.ScoreList;
 				System.Collections.Generic.List<int> scoreList = list;
 				if (list == null)
 				{
@@ -824,72 +823,72 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
 				// Field 5 comes either as one varint per field header or as a single
 				// length-delimited packed block of varints. Both forms add to the same list, so
 				// repeated occurrences append rather than replace.
-				if (b.WireType != WireType.String)
+				if (reader.WireType != WireType.String)
 				{
 					int num = fieldNumber;
 					do
 					{
-						list.Add(b.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(num));
+					while (reader.TryReadFieldHeader(num));
 				}
 				else
 				{
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-					while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						list.Add(b.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				}
 				// A fresh list goes back onto the record; if the existing list was reused, it has
 				// already been filled in place and is not reassigned.
 				scoreList = ((scoreList == list) ? null : list);
 				if (scoreList != null)
 				{
-					a.ScoreList = scoreList;
+					obj.ScoreList = scoreList;
 				}
 				continue;
 			}
 			if (fieldNumber == 6)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingUserInfo local6 = new SyreTec.RankingUserInfo();
-					ProtoBuf.ProtoReader.NoteObject(local6, b);
-					a = local6;
+					ProtoBuf.ProtoReader.NoteObject(local6, reader);
+					obj = local6;
 				}
 				// BclHelpers reads the DateTime as a nested message, matching the length-delimited
 				// header used by the writer.
-				System.DateTime lastcheck = ProtoBuf.BclHelpers.ReadDateTime(b);
-				a.Lastcheck = lastcheck;
+				System.DateTime lastcheck = ProtoBuf.BclHelpers.ReadDateTime(reader);
+				obj.Lastcheck = lastcheck;
 				continue;
 			}
 			if (fieldNumber == 7)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					SyreTec.RankingUserInfo local7 = new SyreTec.RankingUserInfo();
-					ProtoBuf.ProtoReader.NoteObject(local7, b);
-					a = local7;
+					ProtoBuf.ProtoReader.NoteObject(local7, reader);
+					obj = local7;
 				}
-				a.CharacterID = b.ReadInt32();
+				obj.CharacterID = reader.ReadInt32();
 				continue;
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				SyreTec.RankingUserInfo local8 = new SyreTec.RankingUserInfo();
-				ProtoBuf.ProtoReader.NoteObject(local8, b);
-				a = local8;
+				ProtoBuf.ProtoReader.NoteObject(local8, reader);
+				obj = local8;
 			}
-			b.SkipField();
+			reader.SkipField();
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			SyreTec.RankingUserInfo local9 = new SyreTec.RankingUserInfo();
-			ProtoBuf.ProtoReader.NoteObject(local9, b);
-			a = local9;
+			ProtoBuf.ProtoReader.NoteObject(local9, reader);
+			obj = local9;
 		}
-		return a;
+		return obj;
 	}
 }
