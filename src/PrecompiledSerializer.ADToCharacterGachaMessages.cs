@@ -210,7 +210,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
 						// For example, an existing list of 2 posts plus 3 on the wire ends as that
 						// same list with 5 items, while a null property ends holding a new list of
 						// 3.
-						newList = (object) newList == (object) oldList ? null : oldList;
+						newList = newList == oldList ? null : oldList;
 						if (newList != null) instanceSyreTec_ADResult.PostList = newList; }
 					break;
 				default:
@@ -515,7 +515,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
 						int num3 = Reader.FieldNumber; do { { SyreTec.CharacterInfo instance = default(SyreTec.CharacterInfo); SubItemToken val2 = ProtoReader.StartSubItem(Reader); SyreTec.CharacterInfo val3 = Read(instance, Reader); ProtoReader.EndSubItem(val2, Reader); oldList.Add(val3); } } while (Reader.TryReadFieldHeader(num3));
 						// Same reuse rule as the post list. An existing result list is extended in
 						// place and only a newly created list is assigned to the property.
-						newList = (object) newList == (object) oldList ? null : oldList;
+						newList = newList == oldList ? null : oldList;
 						if (newList != null) instanceSyreTec_CharacterGachaBuyResult.result = newList; }
 					break;
 				default:

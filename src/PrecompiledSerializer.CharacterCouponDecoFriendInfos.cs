@@ -18,7 +18,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						// NoteObject registers the new instance with the reader before any field
 						// is applied, which keeps reference tracking consistent with the order of
 						// creation.
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CharacterInfo tmp = new global::SyreTec.CharacterInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -29,7 +29,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						if (__val != null) obj.UID = __val;
 						continue;
 					} case 2: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CharacterInfo tmp = new global::SyreTec.CharacterInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -38,7 +38,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.DataID = __val;
 						continue;
 					} case 3: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CharacterInfo tmp = new global::SyreTec.CharacterInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -47,7 +47,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.Level = __val;
 						continue;
 					} case 4: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CharacterInfo tmp = new global::SyreTec.CharacterInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -56,7 +56,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.Exp = __val;
 						continue;
 					} case 5: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CharacterInfo tmp = new global::SyreTec.CharacterInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -69,7 +69,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 				// An unknown field still forces the object into existence, then its bytes are
 				// skipped. Data from a peer with more fields reads without error, and the extra
 				// fields are dropped.
-				if (((object)(obj)) == null) {
+				if (obj == null) {
 					global::SyreTec.CharacterInfo tmp = new global::SyreTec.CharacterInfo();
 					ProtoReader.NoteObject(tmp, reader);
 					obj = tmp;
@@ -77,7 +77,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 				reader.SkipField();
 			}
 			// Reached when the message had no fields at all, for example zero bytes.
-			if (((object)(obj)) == null) {
+			if (obj == null) {
 				global::SyreTec.CharacterInfo tmp = new global::SyreTec.CharacterInfo();
 				ProtoReader.NoteObject(tmp, reader);
 				obj = tmp;
@@ -88,7 +88,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		{
 			// Only the exact type is accepted. This layout carries no subtype information, so a
 			// derived instance would lose its extra state; it is rejected instead.
-			if (((object)(obj.GetType())) != ((object)(typeof(global::SyreTec.CouponGroupUsedInfo)))) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.CouponGroupUsedInfo), obj.GetType());
+			if (obj.GetType() != typeof(global::SyreTec.CouponGroupUsedInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.CouponGroupUsedInfo), obj.GetType());
 			int __fieldVal = obj.Group;
 			// Zero is never written; the reader then leaves the property untouched. A 0 only
 			// round-trips if the constructor also leaves it at 0. With Group = 150, for example,
@@ -113,7 +113,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponGroupUsedInfo tmp = new global::SyreTec.CouponGroupUsedInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -122,7 +122,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.Group = __val;
 						continue;
 					} case 2: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponGroupUsedInfo tmp = new global::SyreTec.CouponGroupUsedInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -132,14 +132,14 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						continue;
 					}
 				}
-				if (((object)(obj)) == null) {
+				if (obj == null) {
 					global::SyreTec.CouponGroupUsedInfo tmp = new global::SyreTec.CouponGroupUsedInfo();
 					ProtoReader.NoteObject(tmp, reader);
 					obj = tmp;
 				}
 				reader.SkipField();
 			}
-			if (((object)(obj)) == null) {
+			if (obj == null) {
 				global::SyreTec.CouponGroupUsedInfo tmp = new global::SyreTec.CouponGroupUsedInfo();
 				ProtoReader.NoteObject(tmp, reader);
 				obj = tmp;
@@ -148,7 +148,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		}
 		private static void Write(global::SyreTec.CouponInfo obj, ProtoWriter writer)
 		{
-			if (((object)(obj.GetType())) != ((object)(typeof(global::SyreTec.CouponInfo)))) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.CouponInfo), obj.GetType());
+			if (obj.GetType() != typeof(global::SyreTec.CouponInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.CouponInfo), obj.GetType());
 			string __fieldVal_ = obj.Key;
 			if (__fieldVal_ != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -224,7 +224,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -233,7 +233,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						if (__val != null) obj.Key = __val;
 						continue;
 					} case 2: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -242,7 +242,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.MailId = __val;
 						continue;
 					} case 3: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -251,7 +251,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.GenerateDate = __val;
 						continue;
 					} case 4: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -260,7 +260,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.ExpireData = __val;
 						continue;
 					} case 5: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -269,7 +269,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.RewardType = __val;
 						continue;
 					} case 6: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -278,7 +278,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.RewardId = __val;
 						continue;
 					} case 7: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -287,7 +287,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.RewardAmount = __val;
 						continue;
 					} case 8: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -296,7 +296,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						if (__val != null) obj.ProcessId = __val;
 						continue;
 					} case 9: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -305,7 +305,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						if (__val != null) obj.Used = __val;
 						continue;
 					} case 10: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -314,7 +314,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.UseDate = __val;
 						continue;
 					} case 11: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -323,7 +323,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.CouponGroupId = __val;
 						continue;
 					} case 12: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -332,7 +332,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.Reusable = __val;
 						continue;
 					} case 13: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -342,14 +342,14 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						continue;
 					}
 				}
-				if (((object)(obj)) == null) {
+				if (obj == null) {
 					global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 					ProtoReader.NoteObject(tmp, reader);
 					obj = tmp;
 				}
 				reader.SkipField();
 			}
-			if (((object)(obj)) == null) {
+			if (obj == null) {
 				global::SyreTec.CouponInfo tmp = new global::SyreTec.CouponInfo();
 				ProtoReader.NoteObject(tmp, reader);
 				obj = tmp;
@@ -358,7 +358,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		}
 		private static void Write(global::SyreTec.DecoInfo obj, ProtoWriter writer)
 		{
-			if (((object)(obj.GetType())) != ((object)(typeof(global::SyreTec.DecoInfo)))) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoInfo), obj.GetType());
+			if (obj.GetType() != typeof(global::SyreTec.DecoInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoInfo), obj.GetType());
 			int __fieldVal = obj.DecoID;
 			if (__fieldVal != 0) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -382,7 +382,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.DecoInfo tmp = new global::SyreTec.DecoInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -391,7 +391,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.DecoID = __val;
 						continue;
 					} case 2: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.DecoInfo tmp = new global::SyreTec.DecoInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -400,7 +400,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.Index = __val;
 						continue;
 					} case 3: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.DecoInfo tmp = new global::SyreTec.DecoInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -410,14 +410,14 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						continue;
 					}
 				}
-				if (((object)(obj)) == null) {
+				if (obj == null) {
 					global::SyreTec.DecoInfo tmp = new global::SyreTec.DecoInfo();
 					ProtoReader.NoteObject(tmp, reader);
 					obj = tmp;
 				}
 				reader.SkipField();
 			}
-			if (((object)(obj)) == null) {
+			if (obj == null) {
 				global::SyreTec.DecoInfo tmp = new global::SyreTec.DecoInfo();
 				ProtoReader.NoteObject(tmp, reader);
 				obj = tmp;
@@ -426,7 +426,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		}
 		private static void Write(global::SyreTec.FriendsCacheInfo obj, ProtoWriter writer)
 		{
-			if (((object)(obj.GetType())) != ((object)(typeof(global::SyreTec.FriendsCacheInfo)))) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.FriendsCacheInfo), obj.GetType());
+			if (obj.GetType() != typeof(global::SyreTec.FriendsCacheInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.FriendsCacheInfo), obj.GetType());
 			// DateTime has no zero check, so field 1 is written on every call, even for the
 			// default value. It goes as a length-delimited sub-message, which is why the wire type
 			// is String.
@@ -447,7 +447,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 					case global::SyreTec.PlatformType.GameCenter: ProtoWriter.WriteInt32((int)(1), writer); break;
 					case global::SyreTec.PlatformType.Facebook: ProtoWriter.WriteInt32((int)(2), writer); break;
 					case global::SyreTec.PlatformType.Mixi: ProtoWriter.WriteInt32((int)(3), writer); break;
-					default: ProtoWriter.ThrowEnumException(writer, (object)__fieldVal_); break;
+					default: ProtoWriter.ThrowEnumException(writer, __fieldVal_); break;
 				}
 			}
 			System.Collections.Generic.List<string> __fieldVal__ = obj.FriendList;
@@ -471,7 +471,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendsCacheInfo tmp = new global::SyreTec.FriendsCacheInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -480,7 +480,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.ExpiredTime = __val;
 						continue;
 					} case 2: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendsCacheInfo tmp = new global::SyreTec.FriendsCacheInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -500,7 +500,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.Platform = __val;
 						continue;
 					} case 3: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendsCacheInfo tmp = new global::SyreTec.FriendsCacheInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -526,19 +526,19 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						// object already had a list, the items were appended to it in place and
 						// the property is left alone, so reading into a populated object adds to
 						// its entries rather than replacing them.
-						list = ((object)oldList) == ((object)list) ? null : list;
+						list = oldList == list ? null : list;
 						if (list != null) obj.FriendList = list;
 						continue;
 					}
 				}
-				if (((object)(obj)) == null) {
+				if (obj == null) {
 					global::SyreTec.FriendsCacheInfo tmp = new global::SyreTec.FriendsCacheInfo();
 					ProtoReader.NoteObject(tmp, reader);
 					obj = tmp;
 				}
 				reader.SkipField();
 			}
-			if (((object)(obj)) == null) {
+			if (obj == null) {
 				global::SyreTec.FriendsCacheInfo tmp = new global::SyreTec.FriendsCacheInfo();
 				ProtoReader.NoteObject(tmp, reader);
 				obj = tmp;
@@ -547,7 +547,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		}
 		private static void Write(global::SyreTec.FriendInfo obj, ProtoWriter writer)
 		{
-			if (((object)(obj.GetType())) != ((object)(typeof(global::SyreTec.FriendInfo)))) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.FriendInfo), obj.GetType());
+			if (obj.GetType() != typeof(global::SyreTec.FriendInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.FriendInfo), obj.GetType());
 			string __fieldVal_ = obj.UID;
 			if (__fieldVal_ != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -609,7 +609,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendInfo tmp = new global::SyreTec.FriendInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -618,7 +618,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						if (__val != null) obj.UID = __val;
 						continue;
 					} case 2: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendInfo tmp = new global::SyreTec.FriendInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -627,7 +627,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						if (__val != null) obj.PlatformUID = __val;
 						continue;
 					} case 3: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendInfo tmp = new global::SyreTec.FriendInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -636,7 +636,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.LastClearStage = __val;
 						continue;
 					} case 4: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendInfo tmp = new global::SyreTec.FriendInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -645,7 +645,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						if (__val != null) obj.CurrentCharacter = __val;
 						continue;
 					} case 5: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendInfo tmp = new global::SyreTec.FriendInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -672,11 +672,11 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						// Same rule as the other lists: assign only a newly created list. An
 						// existing CharacterInfos list keeps its earlier items, and new ones
 						// follow them.
-						list = ((object)oldList) == ((object)list) ? null : list;
+						list = oldList == list ? null : list;
 						if (list != null) obj.CharacterInfos = list;
 						continue;
 					} case 6: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendInfo tmp = new global::SyreTec.FriendInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -685,7 +685,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						obj.StarScore = __val;
 						continue;
 					} case 7: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendInfo tmp = new global::SyreTec.FriendInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -706,11 +706,11 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						} while (reader.TryReadFieldHeader(fieldNumberVar));
 						// Same rule as CharacterInfos: an existing DecoInfos list is extended in
 						// place, not replaced.
-						list = ((object)oldList) == ((object)list) ? null : list;
+						list = oldList == list ? null : list;
 						if (list != null) obj.DecoInfos = list;
 						continue;
 					} case 8: {
-						if (((object)(obj)) == null) {
+						if (obj == null) {
 							global::SyreTec.FriendInfo tmp = new global::SyreTec.FriendInfo();
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
@@ -720,14 +720,14 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						continue;
 					}
 				}
-				if (((object)(obj)) == null) {
+				if (obj == null) {
 					global::SyreTec.FriendInfo tmp = new global::SyreTec.FriendInfo();
 					ProtoReader.NoteObject(tmp, reader);
 					obj = tmp;
 				}
 				reader.SkipField();
 			}
-			if (((object)(obj)) == null) {
+			if (obj == null) {
 				global::SyreTec.FriendInfo tmp = new global::SyreTec.FriendInfo();
 				ProtoReader.NoteObject(tmp, reader);
 				obj = tmp;
@@ -736,11 +736,11 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		}
 		private static void Write(global::SyreTec.FriendCachingInfo obj, ProtoWriter writer)
 		{
-			if (((object)(obj.GetType())) != ((object)(typeof(global::SyreTec.FriendCachingInfo)))) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.FriendCachingInfo), obj.GetType());
+			if (obj.GetType() != typeof(global::SyreTec.FriendCachingInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.FriendCachingInfo), obj.GetType());
 			global::SyreTec.FriendInfo __fieldVal_ = obj.FriendInfo;
 			// A null FriendInfo leaves out field 1 entirely. On read the property keeps its
 			// constructor value.
-			if (((object)(__fieldVal_)) != null) {
+			if (__fieldVal_ != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken __token_FriendInfo = ProtoWriter.StartSubItem(__fieldVal_, writer);
 				Write(__fieldVal_, writer);

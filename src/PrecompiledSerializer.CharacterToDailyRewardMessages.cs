@@ -172,7 +172,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     // a list, the items were appended in place and no assignment is needed, so the
                     // reference is cleared to skip the setter. When the member was null, the new
                     // list is assigned so the decoded items are kept.
-                    items = (object)oldItems == (object)items ? null : items;
+                    items = oldItems == items ? null : items;
                     if (items != null) { instance.MaterialCharacters = items; }
                     continue;
                 }
@@ -430,7 +430,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     // place and never reassigned, while a null SellList is replaced by the new
                     // list. Items read from the stream are appended after any items the instance
                     // already held, so reading into a reused instance merges rather than replaces.
-                    items = (object)oldItems == (object)items ? null : items;
+                    items = oldItems == items ? null : items;
                     if (items != null) { instance.SellList = items; }
                     continue;
                 }

@@ -90,9 +90,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::SyreTec.DecoBuyRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.DecoBuyRequest))
+		if (obj.GetType() != typeof(global::SyreTec.DecoBuyRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoBuyRequest), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoBuyRequest), obj.GetType());
 		}
 		int decoID = obj.DecoID;
 		// Zero is not written. A message without field 1 leaves DecoID at whatever obj already
@@ -138,9 +138,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::SyreTec.DecoBuyResult obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.DecoBuyResult))
+		if (obj.GetType() != typeof(global::SyreTec.DecoBuyResult))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoBuyResult), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoBuyResult), obj.GetType());
 		}
 	}
 	/// <summary>
@@ -167,9 +167,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	}
 	private static void Write(global::SyreTec.DecoEquipRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.DecoEquipRequest))
+		if (obj.GetType() != typeof(global::SyreTec.DecoEquipRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoEquipRequest), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoEquipRequest), obj.GetType());
 		}
 		// A null list and an empty list produce the same bytes, so the reader cannot tell them
 		// apart.
@@ -241,9 +241,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	}
 	private static void Write(global::SyreTec.DecoEquipResult obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.DecoEquipResult))
+		if (obj.GetType() != typeof(global::SyreTec.DecoEquipResult))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoEquipResult), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoEquipResult), obj.GetType());
 		}
 	}
 	private static global::SyreTec.DecoEquipResult Read(global::SyreTec.DecoEquipResult obj, ProtoBuf.ProtoReader reader)
@@ -267,9 +267,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	}
 	private static void Write(global::SyreTec.DecoInfoRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.DecoInfoRequest))
+		if (obj.GetType() != typeof(global::SyreTec.DecoInfoRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoInfoRequest), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoInfoRequest), obj.GetType());
 		}
 		string uID = obj.UID;
 		// A null UID is left out. On read, a missing field 1 leaves UID unchanged.
@@ -316,9 +316,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	}
 	private static void Write(global::SyreTec.DecoInfoResult obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.DecoInfoResult))
+		if (obj.GetType() != typeof(global::SyreTec.DecoInfoResult))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoInfoResult), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.DecoInfoResult), obj.GetType());
 		}
 		List<global::SyreTec.DecoInfo> decoList = obj.decoList;
 		if (decoList != null)
@@ -390,9 +390,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::SyreTec.IAPReadyRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.IAPReadyRequest))
+		if (obj.GetType() != typeof(global::SyreTec.IAPReadyRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.IAPReadyRequest), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.IAPReadyRequest), obj.GetType());
 		}
 		int iapID = obj.IapID;
 		if (iapID != 0)
@@ -558,9 +558,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	}
 	private static void Write(global::SyreTec.IAPReadyResult obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.IAPReadyResult))
+		if (obj.GetType() != typeof(global::SyreTec.IAPReadyResult))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.IAPReadyResult), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.IAPReadyResult), obj.GetType());
 		}
 		string developerPayload = obj.DeveloperPayload;
 		if (developerPayload != null)
@@ -608,9 +608,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::SyreTec.IAPValidationRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.IAPValidationRequest))
+		if (obj.GetType() != typeof(global::SyreTec.IAPValidationRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.IAPValidationRequest), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.IAPValidationRequest), obj.GetType());
 		}
 		string developerPayload = obj.DeveloperPayload;
 		if (developerPayload != null)
@@ -804,9 +804,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	}
 	private static void Write(global::SyreTec.IAPValidationResult obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.IAPValidationResult))
+		if (obj.GetType() != typeof(global::SyreTec.IAPValidationResult))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.IAPValidationResult), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.IAPValidationResult), obj.GetType());
 		}
 		global::SyreTec.RewardResultInfo rewardResult = obj.RewardResult;
 		// A null RewardResult writes nothing, and reading that message leaves the property as the
@@ -864,9 +864,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::SyreTec.MissionInfoRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.MissionInfoRequest))
+		if (obj.GetType() != typeof(global::SyreTec.MissionInfoRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.MissionInfoRequest), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.MissionInfoRequest), obj.GetType());
 		}
 	}
 	/// <summary>
@@ -893,9 +893,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	}
 	private static void Write(global::SyreTec.MissionInfoResult obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (((global::System.Object)obj).GetType() != typeof(global::SyreTec.MissionInfoResult))
+		if (obj.GetType() != typeof(global::SyreTec.MissionInfoResult))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.MissionInfoResult), ((global::System.Object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.MissionInfoResult), obj.GetType());
 		}
 		List<global::SyreTec.MissionInfo> missionInfoList = obj.MissionInfoList;
 		if (missionInfoList != null)

@@ -100,7 +100,7 @@ using ProtoBuf.Meta;
         {
             // Only the exact type is accepted; a subclass throws here instead of being written
             // with just the base fields.
-            if (((object)obj).GetType() != typeof(global::SyreTec.MissionRewardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.MissionRewardRequest), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.MissionRewardRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.MissionRewardRequest), obj.GetType());
             int num = obj.MissionID;
             // Zero is the protobuf default and is left out. A reader then sees no field and keeps
             // whatever MissionID the target already had, which is zero for a new object. Example:
@@ -157,7 +157,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.MissionRewardResult obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.MissionRewardResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.MissionRewardResult), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.MissionRewardResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.MissionRewardResult), obj.GetType());
             var val = obj.RewardResult;
             if (val != null)
             {
@@ -222,7 +222,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.PlatformJoinRequestMessage obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.PlatformJoinRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformJoinRequestMessage), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.PlatformJoinRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformJoinRequestMessage), obj.GetType());
             var val = obj.PlatformInfo;
             if (val != null)
             {
@@ -297,7 +297,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.PlatformJoinResultMessage obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.PlatformJoinResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformJoinResultMessage), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.PlatformJoinResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformJoinResultMessage), obj.GetType());
         }
         /// <summary>
         /// Every incoming field is skipped. The result is a new, empty instance, or obj unchanged
@@ -336,7 +336,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.PlatformFriendInfoRequestMessage obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.PlatformFriendInfoRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformFriendInfoRequestMessage), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.PlatformFriendInfoRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformFriendInfoRequestMessage), obj.GetType());
             var val = obj.PlatformInfo;
             if (val != null)
             {
@@ -433,7 +433,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.PlatformFriendInfoResultMessage obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.PlatformFriendInfoResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformFriendInfoResultMessage), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.PlatformFriendInfoResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformFriendInfoResultMessage), obj.GetType());
             var list = obj.FriendInfos;
             if (list != null)
             {
@@ -507,7 +507,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.PlatformLoadAccountRequestMessage obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.PlatformLoadAccountRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformLoadAccountRequestMessage), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.PlatformLoadAccountRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformLoadAccountRequestMessage), obj.GetType());
             var val = obj.PlatformInfo;
             if (val != null)
             {
@@ -564,7 +564,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.PlatformLoadAccountResultMessage obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.PlatformLoadAccountResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformLoadAccountResultMessage), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.PlatformLoadAccountResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformLoadAccountResultMessage), obj.GetType());
             var ID = obj.ID;
             if (ID != null)
             {
@@ -630,7 +630,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.PlatformSignOutRequestMessage obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.PlatformSignOutRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformSignOutRequestMessage), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.PlatformSignOutRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformSignOutRequestMessage), obj.GetType());
             var val = obj.PlatformInfo;
             if (val != null)
             {
@@ -686,7 +686,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.PlatformSignOutResultMessage obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.PlatformSignOutResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformSignOutResultMessage), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.PlatformSignOutResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformSignOutResultMessage), obj.GetType());
         }
         /// <summary>
         /// All fields are skipped, so reading yields an empty instance, or obj unchanged.
@@ -724,7 +724,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.PlatformSendLifeRequestMessage obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.PlatformSendLifeRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformSendLifeRequestMessage), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.PlatformSendLifeRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformSendLifeRequestMessage), obj.GetType());
             var val = obj.PlatformInfo;
             if (val != null)
             {
@@ -846,7 +846,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::SyreTec.PlatformSendLifeResultMessage obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::SyreTec.PlatformSendLifeResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformSendLifeResultMessage), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::SyreTec.PlatformSendLifeResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformSendLifeResultMessage), obj.GetType());
         }
         /// <summary>
         /// Every field is skipped; the result carries no data from the stream.

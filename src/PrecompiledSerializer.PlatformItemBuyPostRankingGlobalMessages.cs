@@ -10,7 +10,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 	{
 		// Only the exact type is handled; a derived instance would silently lose its extra
 		// members, so it throws instead.
-		if (((object)obj).GetType() != typeof(SyreTec.PlatformInviteRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PlatformInviteRequestMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.PlatformInviteRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PlatformInviteRequestMessage), obj.GetType());
 		do
 		{
 			SyreTec.PlatformInfo tmp = obj.PlatformInfo;
@@ -94,7 +94,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 #pragma warning disable CS0675
 	private static void Write(SyreTec.PlatformInviteResultMessage obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(SyreTec.PlatformInviteResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PlatformInviteResultMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.PlatformInviteResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PlatformInviteResultMessage), obj.GetType());
 		do
 		{
 			SyreTec.RewardResultInfo tmp = obj.RewardResult;
@@ -170,7 +170,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 #pragma warning disable CS0675
 	private static void Write(SyreTec.PlatformChangeRequestMessage obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(SyreTec.PlatformChangeRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PlatformChangeRequestMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.PlatformChangeRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PlatformChangeRequestMessage), obj.GetType());
 		do
 		{
 			SyreTec.PlatformInfo tmp = obj.PlatformInfo;
@@ -235,7 +235,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 	{
 		// This message carries no fields; only the exact-type check runs and the encoded body is
 		// empty.
-		if (((object)obj).GetType() != typeof(SyreTec.PlatformChangeResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PlatformChangeResultMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.PlatformChangeResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PlatformChangeResultMessage), obj.GetType());
 	}
 	private static SyreTec.PlatformChangeResultMessage Read(SyreTec.PlatformChangeResultMessage obj, ProtoReader source)
 	{
@@ -255,7 +255,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 #pragma warning disable CS0675
 	private static void Write(SyreTec.ItemBuyRequestMessage obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(SyreTec.ItemBuyRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.ItemBuyRequestMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.ItemBuyRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.ItemBuyRequestMessage), obj.GetType());
 		do
 		{
 			int val = obj.ItemID;
@@ -311,7 +311,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 #pragma warning disable CS0675
 	private static void Write(SyreTec.ItemBuyResultMessage obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(SyreTec.ItemBuyResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.ItemBuyResultMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.ItemBuyResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.ItemBuyResultMessage), obj.GetType());
 	}
 	private static SyreTec.ItemBuyResultMessage Read(SyreTec.ItemBuyResultMessage obj, ProtoReader source)
 	{
@@ -331,7 +331,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 	{
 		// Sending this request produces an empty body; the request is identified by context, not
 		// by content.
-		if (((object)obj).GetType() != typeof(SyreTec.PostDataRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PostDataRequestMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.PostDataRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PostDataRequestMessage), obj.GetType());
 	}
 	private static SyreTec.PostDataRequestMessage Read(SyreTec.PostDataRequestMessage obj, ProtoReader source)
 	{
@@ -349,7 +349,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 #pragma warning disable CS0675
 	private static void Write(SyreTec.PostDataResultMessage obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(SyreTec.PostDataResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PostDataResultMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.PostDataResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PostDataResultMessage), obj.GetType());
 		do
 		{
 			// Posts are written in list order, and the reader appends them in the same order.
@@ -397,7 +397,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 #pragma warning disable CS0675
 	private static void Write(SyreTec.PostReceiveRequestMessage obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(SyreTec.PostReceiveRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PostReceiveRequestMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.PostReceiveRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PostReceiveRequestMessage), obj.GetType());
 		do
 		{
 			List<string> list = obj.PostList;
@@ -440,7 +440,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 #pragma warning disable CS0675
 	private static void Write(SyreTec.PostReceiveResultMessage obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(SyreTec.PostReceiveResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PostReceiveResultMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.PostReceiveResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.PostReceiveResultMessage), obj.GetType());
 		do
 		{
 			SyreTec.RewardResultInfo tmp = obj.RewardResult;
@@ -481,7 +481,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 #pragma warning disable CS0675
 	private static void Write(SyreTec.RankingGlobalRequestMessage obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(SyreTec.RankingGlobalRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.RankingGlobalRequestMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.RankingGlobalRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.RankingGlobalRequestMessage), obj.GetType());
 		do
 		{
 			int val = obj.Stage;
@@ -517,7 +517,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 #pragma warning disable CS0675
 	private static void Write(SyreTec.RankingGlobalResultMessage obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(SyreTec.RankingGlobalResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.RankingGlobalResultMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.RankingGlobalResultMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.RankingGlobalResultMessage), obj.GetType());
 		do
 		{
 			List<SyreTec.ScoreInfo> list = obj.ScoreInfos;
@@ -587,7 +587,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 #pragma warning disable CS0675
 	private static void Write(SyreTec.RankingFriendsRequestMessage obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(SyreTec.RankingFriendsRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.RankingFriendsRequestMessage), ((object)obj).GetType());
+		if (obj.GetType() != typeof(SyreTec.RankingFriendsRequestMessage)) ThrowUnexpectedSubtype(typeof(SyreTec.RankingFriendsRequestMessage), obj.GetType());
 		do
 		{
 			// Stage is written before the friend list, so field 1 precedes field 2 on the wire,

@@ -8,9 +8,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	{
 		// Only the exact type is written. A subclass would be cut down to these fields silently,
 		// so it is rejected instead.
-		if (((object)obj).GetType() != typeof(global::SyreTec.PlatformRewardInfo))
+		if (obj.GetType() != typeof(global::SyreTec.PlatformRewardInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformRewardInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlatformRewardInfo), obj.GetType());
 		}
 		long rewardIndex = obj.RewardIndex;
 		// Zero is the proto3 default and is left off the wire. The reader's default of zero
@@ -307,9 +307,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::SyreTec.PlayInfo obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::SyreTec.PlayInfo))
+		if (obj.GetType() != typeof(global::SyreTec.PlayInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlayInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlayInfo), obj.GetType());
 		}
 		int stage = obj.Stage;
 		if (stage != 0)
@@ -516,9 +516,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::SyreTec.PlayLogInfo obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::SyreTec.PlayLogInfo))
+		if (obj.GetType() != typeof(global::SyreTec.PlayLogInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlayLogInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PlayLogInfo), obj.GetType());
 		}
 		int brokenBlocks = obj.BrokenBlocks;
 		if (brokenBlocks != 0)
@@ -653,9 +653,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::SyreTec.PostInfo obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::SyreTec.PostInfo))
+		if (obj.GetType() != typeof(global::SyreTec.PostInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PostInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.PostInfo), obj.GetType());
 		}
 		string uID = obj.UID;
 		if (uID != null)

@@ -27,13 +27,13 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
                     // The object is created lazily so that a caller-supplied instance is reused.
                     // Whichever field arrives first creates it and registers it with the reader
                     // through NoteObject.
-                    if(instance == null) {ProtoBuf.ProtoReader.NoteObject((object)(instance = new SyreTec.ResultPacket()), source);}
+                    if(instance == null) {ProtoBuf.ProtoReader.NoteObject(instance = new SyreTec.ResultPacket(), source);}
                     // If field 1 is repeated, the later value overwrites the earlier one, so the
                     // last one on the wire wins.
                     instance.IsSuccess = source.ReadBoolean();
                     break;
                 case 2:
-                    if(instance == null) {ProtoBuf.ProtoReader.NoteObject((object)(instance = new SyreTec.ResultPacket()), source);}
+                    if(instance == null) {ProtoBuf.ProtoReader.NoteObject(instance = new SyreTec.ResultPacket(), source);}
                     // The error code travels as a plain int, and only the codes listed below are
                     // accepted.
                     int errorValue = source.ReadInt32();
@@ -220,7 +220,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
                     instance.ErrorType = _errorType;
                     break;
                 case 3:
-                    if(instance == null) {ProtoBuf.ProtoReader.NoteObject((object)(instance = new SyreTec.ResultPacket()), source);}
+                    if(instance == null) {ProtoBuf.ProtoReader.NoteObject(instance = new SyreTec.ResultPacket(), source);}
                     {
                         // The existing message, if any, is passed in so the nested read merges
                         // into it instead of dropping what it already holds.
@@ -239,7 +239,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 4:
-                    if(instance == null) {ProtoBuf.ProtoReader.NoteObject((object)(instance = new SyreTec.ResultPacket()), source);}
+                    if(instance == null) {ProtoBuf.ProtoReader.NoteObject(instance = new SyreTec.ResultPacket(), source);}
                     {
                         // This follows the same merge pattern as field 3, for the UserUpdateInfo
                         // sub-message.
@@ -253,7 +253,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     // An unknown field still counts as content, so the packet is created before
                     // the field is skipped.
-                    if(instance == null) {ProtoBuf.ProtoReader.NoteObject((object)(instance = new SyreTec.ResultPacket()), source);}
+                    if(instance == null) {ProtoBuf.ProtoReader.NoteObject(instance = new SyreTec.ResultPacket(), source);}
                     // Skipping rather than throwing lets this client read packets that carry field
                     // numbers it does not know.
                     source.SkipField();
@@ -262,7 +262,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel
         }
         // This is reached only when the input holds no fields. An empty message still yields a
         // fresh ResultPacket.
-        if(instance == null) {ProtoBuf.ProtoReader.NoteObject((object)(instance = new SyreTec.ResultPacket()), source);}
+        if(instance == null) {ProtoBuf.ProtoReader.NoteObject(instance = new SyreTec.ResultPacket(), source);}
         return instance;
     }
 }

@@ -3,9 +3,8 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes fields 1 to 4 in ascending order, and skips null or default fields.
     /// </summary>
     private static void Write(SyreTec.ResultPacket packet, ProtoBuf.ProtoWriter writer) {
-        //SyreTec.ResultPacket
-        if ((object)((object)packet).GetType() != (object)typeof(SyreTec.ResultPacket)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.ResultPacket), ((object)packet).GetType());
+        if (packet.GetType() != typeof(SyreTec.ResultPacket)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.ResultPacket), packet.GetType());
         }
         bool isSuccess = packet.IsSuccess;
         // False is the default and is omitted; a reader that finds no field 1 gets false.
@@ -70,7 +69,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoWriter.WriteInt32(errorValue, writer);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorType);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorType);
                     break;
             }
         }
@@ -78,19 +77,19 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
         SyreTec.MessagePacket resultMessage = packet.ResultMessage;
         // One token is reused because each sub-item is closed before the next one opens.
         ProtoBuf.SubItemToken token;
-        if ((object)resultMessage != null) {
+        if (resultMessage != null) {
             // Length-prefixed sub-message; StartSubItem and EndSubItem must stay paired around the
             // nested Write so the length is filled in.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)resultMessage, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(resultMessage, writer);
             Write(resultMessage, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
         SyreTec.UserUpdateInfo updateInfo = packet.UpdateInfo;
-        if ((object)updateInfo != null) {
+        if (updateInfo != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)updateInfo, writer);
+            token = ProtoBuf.ProtoWriter.StartSubItem(updateInfo, writer);
             Write(updateInfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }

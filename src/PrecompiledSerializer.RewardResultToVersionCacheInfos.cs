@@ -135,7 +135,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 					} while (reader.TryReadFieldHeader(field1));
 					// The property is assigned only when a new list was created, so a list the
 					// caller already owns keeps its identity.
-					if((object)origVal != (object)tmp) obj.ItemInfos = tmp;
+					if(origVal != tmp) obj.ItemInfos = tmp;
 					break;
 				}
 				case 5: {
@@ -149,7 +149,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						ProtoBuf.ProtoReader.EndSubItem(tok, reader);
 						tmp.Add(item);
 					} while (reader.TryReadFieldHeader(field1));
-					if((object)origVal != (object)tmp) obj.CharacterInfos = tmp;
+					if(origVal != tmp) obj.CharacterInfos = tmp;
 					break;
 				}
 				case 6: {
@@ -163,7 +163,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						ProtoBuf.ProtoReader.EndSubItem(tok, reader);
 						tmp.Add(item);
 					} while (reader.TryReadFieldHeader(field1));
-					if((object)origVal != (object)tmp) obj.DecoInfos = tmp;
+					if(origVal != tmp) obj.DecoInfos = tmp;
 					break;
 				}
 				case 7: {
@@ -492,7 +492,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						ProtoBuf.ProtoReader.EndSubItem(tok, reader);
 						tmp.Add(item);
 					} while (reader.TryReadFieldHeader(field1));
-					if((object)origVal != (object)tmp) obj.AchivementList = tmp;
+					if(origVal != tmp) obj.AchivementList = tmp;
 					break;
 				}
 				case 2: {
@@ -506,7 +506,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 						ProtoBuf.ProtoReader.EndSubItem(tok, reader);
 						tmp.Add(item);
 					} while (reader.TryReadFieldHeader(field1));
-					if((object)origVal != (object)tmp) obj.MissionList = tmp;
+					if(origVal != tmp) obj.MissionList = tmp;
 					break;
 				}
 				default: {

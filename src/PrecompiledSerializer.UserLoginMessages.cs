@@ -12,8 +12,8 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(global::SyreTec.UserLoginRequestMessage message, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted. A subclass would lose its extra fields here, so it is
 		// rejected instead. The message must be non-null, since GetType is called on it.
-		if((object)((global::System.Object)message).GetType() != (object)typeof(global::SyreTec.UserLoginRequestMessage)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.UserLoginRequestMessage), ((global::System.Object)message).GetType());
+		if(message.GetType() != typeof(global::SyreTec.UserLoginRequestMessage)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.UserLoginRequestMessage), message.GetType());
 		}
 		global::System.String id = message.ID;
 		if((id == default(global::System.String))) {
@@ -57,7 +57,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 					break;
 				default:
-					ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)platformValue);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, platformValue);
 					break;
 			}
 		} else {
@@ -76,13 +76,13 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		global::SyreTec.PlatformInfo platformInfo = message.PlatformInfo;
 		ProtoBuf.SubItemToken token;
-		if(((object)platformInfo == null)) {
+		if(platformInfo == null) {
 		} else {
 			// Sub-messages are length-prefixed (WireType.String). StartSubItem and EndSubItem
 			// bracket the nested bytes, and each token must be ended before the next header is
 			// written.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-			token = ProtoBuf.ProtoWriter.StartSubItem((object)platformInfo, writer);
+			token = ProtoBuf.ProtoWriter.StartSubItem(platformInfo, writer);
 			Write(platformInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
@@ -93,7 +93,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteString(version, writer);
 		}
 		global::System.Collections.Generic.List<global::SyreTec.ItemInfo> itemUse = message.ItemUse;
-		if(((object)itemUse == default(global::System.Object))) {
+		if(itemUse == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.ItemInfo> list = itemUse;
 			// Each element goes out as its own field-8 entry, with no count. A null list and an
@@ -102,7 +102,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.ItemInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -123,9 +123,9 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		while((field = reader.ReadFieldHeader()) > 0) {
 			global::System.String text;
 			if(field == 1) {
-				if((object)((global::System.Object)message) == null) {
+				if(message == null) {
 					global::SyreTec.UserLoginRequestMessage created = new global::SyreTec.UserLoginRequestMessage();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				text = reader.ReadString();
@@ -137,9 +137,9 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if(field == 2) {
-				if((object)((global::System.Object)message) == null) {
+				if(message == null) {
 					global::SyreTec.UserLoginRequestMessage created = new global::SyreTec.UserLoginRequestMessage();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				text = reader.ReadString();
@@ -150,9 +150,9 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			int number;
 			if(field == 3) {
-				if((object)((global::System.Object)message) == null) {
+				if(message == null) {
 					global::SyreTec.UserLoginRequestMessage created = new global::SyreTec.UserLoginRequestMessage();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				number = reader.ReadInt32();
@@ -185,9 +185,9 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if(field == 4) {
-				if((object)((global::System.Object)message) == null) {
+				if(message == null) {
 					global::SyreTec.UserLoginRequestMessage created = new global::SyreTec.UserLoginRequestMessage();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				text = reader.ReadString();
@@ -197,9 +197,9 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if(field == 5) {
-				if((object)((global::System.Object)message) == null) {
+				if(message == null) {
 					global::SyreTec.UserLoginRequestMessage created = new global::SyreTec.UserLoginRequestMessage();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				text = reader.ReadString();
@@ -210,9 +210,9 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			ProtoBuf.SubItemToken token;
 			if(field == 6) {
-				if((object)((global::System.Object)message) == null) {
+				if(message == null) {
 					global::SyreTec.UserLoginRequestMessage created = new global::SyreTec.UserLoginRequestMessage();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				// The current PlatformInfo is passed in, so sub-fields are merged into that
@@ -222,15 +222,15 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				global::SyreTec.PlatformInfo readInfo = Read(existing, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				global::SyreTec.PlatformInfo platformInfo = readInfo;
-				if((object)((global::System.Object)platformInfo) != null) {
+				if(platformInfo != null) {
 					message.PlatformInfo = platformInfo;
 				}
 				continue;
 			}
 			if(field == 7) {
-				if((object)((global::System.Object)message) == null) {
+				if(message == null) {
 					global::SyreTec.UserLoginRequestMessage created = new global::SyreTec.UserLoginRequestMessage();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				text = reader.ReadString();
@@ -240,9 +240,9 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if(field == 8) {
-				if((object)((global::System.Object)message) == null) {
+				if(message == null) {
 					global::SyreTec.UserLoginRequestMessage created = new global::SyreTec.UserLoginRequestMessage();
-					ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				// Items are appended to any list already present, not used to replace it. A
@@ -251,7 +251,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				global::System.Collections.Generic.List<global::SyreTec.ItemInfo> original = items;
 				// Only a missing list gets a new one. The null check is what makes the
 				// reassignment in the check below necessary.
-				if(((object)((global::System.Object)items) == null)) {
+				if(items == null) {
 					items = new global::System.Collections.Generic.List<global::SyreTec.ItemInfo>();
 				}
 				number = reader.FieldNumber;
@@ -272,24 +272,24 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				// freshly created list is stored on the message. For example, an existing list of
 				// 2 items followed by 3 field-8 entries ends with 5 items, and the property is not
 				// reassigned.
-				original = (((object)((global::System.Object)original) == (object)((global::System.Object)items)) ? ((global::System.Collections.Generic.List<global::SyreTec.ItemInfo>)null) : items);
-				if((object)((global::System.Object)original) != null) {
+				original = original == items ? null : items;
+				if(original != null) {
 					message.ItemUse = original;
 				}
 				continue;
 			}
-			if((object)((global::System.Object)message) == null) {
+			if(message == null) {
 				global::SyreTec.UserLoginRequestMessage created = new global::SyreTec.UserLoginRequestMessage();
-				ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
 				message = created;
 			}
 			// Fields this version does not know are skipped rather than rejected. Newer senders
 			// can add field numbers without breaking this reader.
 			reader.SkipField();
 		}
-		if((object)((global::System.Object)message) == null) {
+		if(message == null) {
 			global::SyreTec.UserLoginRequestMessage created = new global::SyreTec.UserLoginRequestMessage();
-			ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -302,8 +302,8 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(global::SyreTec.UserLoginResultMessage message, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted, for the same reason as the request writer: a subclass's
 		// extra fields would be dropped.
-		if((object)((global::System.Object)message).GetType() != (object)typeof(global::SyreTec.UserLoginResultMessage)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.UserLoginResultMessage), ((global::System.Object)message).GetType());
+		if(message.GetType() != typeof(global::SyreTec.UserLoginResultMessage)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.UserLoginResultMessage), message.GetType());
 		}
 		global::System.String uid = message.UID;
 		if((uid == default(global::System.String))) {
@@ -313,15 +313,15 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		global::SyreTec.RefreshableInfo lifeInfo = message.LifeInfo;
 		ProtoBuf.SubItemToken token;
-		if(((object)lifeInfo == null)) {
+		if(lifeInfo == null) {
 		} else {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			token = ProtoBuf.ProtoWriter.StartSubItem((object)lifeInfo, writer);
+			token = ProtoBuf.ProtoWriter.StartSubItem(lifeInfo, writer);
 			Write(lifeInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		global::System.Collections.Generic.List<global::SyreTec.ItemInfo> itemInfos = message.ItemInfos;
-		if(((object)itemInfos == default(global::System.Object))) {
+		if(itemInfos == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.ItemInfo> list = itemInfos;
 			// Written as repeated field-3 entries, one per item, in list order. Null elements are
@@ -330,7 +330,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.ItemInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -364,7 +364,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
-					ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)platformValue);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, platformValue);
 					break;
 			}
 		} else {
@@ -382,7 +382,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteString(currentCharacter, writer);
 		}
 		global::System.Collections.Generic.List<global::SyreTec.CharacterInfo> characterInfos = message.CharacterInfos;
-		if(((object)characterInfos == default(global::System.Object))) {
+		if(characterInfos == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.CharacterInfo> list = characterInfos;
 			// One field-8 entry per character, in list order. An empty list writes nothing.
@@ -390,7 +390,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.CharacterInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -415,48 +415,48 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(lastDailyRewardClaimTime, writer);
 		global::SyreTec.CharacterCollectionInfo characterCollectionInfo = message.CharacterCollectionInfo;
-		if(((object)characterCollectionInfo == null)) {
+		if(characterCollectionInfo == null) {
 		} else {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
-			token = ProtoBuf.ProtoWriter.StartSubItem((object)characterCollectionInfo, writer);
+			token = ProtoBuf.ProtoWriter.StartSubItem(characterCollectionInfo, writer);
 			Write(characterCollectionInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		global::System.Collections.Generic.List<global::SyreTec.StageClearInfo> stageClearInfos = message.StageClearInfos;
-		if(((object)stageClearInfos == default(global::System.Object))) {
+		if(stageClearInfos == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.StageClearInfo> list = stageClearInfos;
 			using(global::System.Collections.Generic.List<SyreTec.StageClearInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.StageClearInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		global::SyreTec.FriendsCacheInfo friendsCacheInfo = message.FriendsCacheInfo;
-		if(((object)friendsCacheInfo == null)) {
+		if(friendsCacheInfo == null) {
 		} else {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
-			token = ProtoBuf.ProtoWriter.StartSubItem((object)friendsCacheInfo, writer);
+			token = ProtoBuf.ProtoWriter.StartSubItem(friendsCacheInfo, writer);
 			Write(friendsCacheInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		global::SyreTec.LifeSendInfo lifeSendInfo = message.LifeSendInfo;
-		if(((object)lifeSendInfo == null)) {
+		if(lifeSendInfo == null) {
 		} else {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
-			token = ProtoBuf.ProtoWriter.StartSubItem((object)lifeSendInfo, writer);
+			token = ProtoBuf.ProtoWriter.StartSubItem(lifeSendInfo, writer);
 			Write(lifeSendInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		global::SyreTec.VersionCacheInfo starScore = message.StarScore;
-		if(((object)starScore == null)) {
+		if(starScore == null) {
 		} else {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
-			token = ProtoBuf.ProtoWriter.StartSubItem((object)starScore, writer);
+			token = ProtoBuf.ProtoWriter.StartSubItem(starScore, writer);
 			Write(starScore, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
@@ -465,7 +465,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(dailyRewardExpireTime, writer);
 		global::System.Collections.Generic.List<global::SyreTec.RewardInfo> dailyRewardList = message.DailyRewardList;
-		if(((object)dailyRewardList == default(global::System.Object))) {
+		if(dailyRewardList == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.RewardInfo> list = dailyRewardList;
 			// One field-18 entry per reward, in list order.
@@ -473,21 +473,21 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.RewardInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		global::System.Collections.Generic.List<global::SyreTec.DecoInfo> decoList = message.DecoList;
-		if(((object)decoList == default(global::System.Object))) {
+		if(decoList == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.DecoInfo> list = decoList;
 			using(global::System.Collections.Generic.List<SyreTec.DecoInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.DecoInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -498,7 +498,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(unlimitedLife, writer);
 		global::System.Collections.Generic.List<global::SyreTec.MissionInfo> missionList = message.MissionList;
-		if(((object)missionList == default(global::System.Object))) {
+		if(missionList == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.MissionInfo> list = missionList;
 			// One field-21 entry per mission, in list order.
@@ -506,7 +506,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.MissionInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -517,7 +517,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(missionExpireTime, writer);
 		global::System.Collections.Generic.List<global::SyreTec.AchievementInfo> achievementList = message.AchievementList;
-		if(((object)achievementList == default(global::System.Object))) {
+		if(achievementList == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.AchievementInfo> list = achievementList;
 			// One field-23 entry per achievement, in list order.
@@ -525,7 +525,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.AchievementInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -542,7 +542,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		} else {
 		}
 		global::System.Collections.Generic.List<global::SyreTec.IAPCountInfo> iapCountInfo = message.IAPCountInfo;
-		if(((object)iapCountInfo == default(global::System.Object))) {
+		if(iapCountInfo == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.IAPCountInfo> list = iapCountInfo;
 			// One field-26 entry per item, in list order.
@@ -550,7 +550,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.IAPCountInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -564,42 +564,42 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(serverTime, writer);
 		global::System.Collections.Generic.List<global::SyreTec.AttendanceInfo> attendanceList = message.AttendanceList;
-		if(((object)attendanceList == default(global::System.Object))) {
+		if(attendanceList == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.AttendanceInfo> list = attendanceList;
 			using(global::System.Collections.Generic.List<SyreTec.AttendanceInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.AttendanceInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		global::System.Collections.Generic.List<global::SyreTec.PlatformMessageSendInfo> platformMessageSendList = message.PlatformMessageSendList;
-		if(((object)platformMessageSendList == default(global::System.Object))) {
+		if(platformMessageSendList == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.PlatformMessageSendInfo> list = platformMessageSendList;
 			using(global::System.Collections.Generic.List<SyreTec.PlatformMessageSendInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.PlatformMessageSendInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		global::System.Collections.Generic.List<global::SyreTec.PlatformInviteInfo> platformInviteList = message.PlatformInviteList;
-		if(((object)platformInviteList == default(global::System.Object))) {
+		if(platformInviteList == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.PlatformInviteInfo> list = platformInviteList;
 			using(global::System.Collections.Generic.List<SyreTec.PlatformInviteInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.PlatformInviteInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -649,7 +649,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		} else {
 		}
 		global::System.Collections.Generic.List<global::SyreTec.ADRequestInfo> adRequestInfoList = message.ADRequestInfoList;
-		if(((object)adRequestInfoList == default(global::System.Object))) {
+		if(adRequestInfoList == null) {
 		} else {
 			global::System.Collections.Generic.List<SyreTec.ADRequestInfo> list = adRequestInfoList;
 			using(global::System.Collections.Generic.List<SyreTec.ADRequestInfo>.Enumerator enumerator = list.GetEnumerator()) {
@@ -657,7 +657,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 				while(enumerator.MoveNext()) {
 					global::SyreTec.ADRequestInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.String, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}

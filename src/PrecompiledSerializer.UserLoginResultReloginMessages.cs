@@ -11,7 +11,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
             // The instance is created and registered with NoteObject before any field is applied,
             // so the reader's object tracking sees it before nested Read calls for sub-messages
             // run.
-            if ((object)message == null) {
+            if (message == null) {
                 message = new SyreTec.UserLoginResultMessage();
                 ProtoBuf.ProtoReader.NoteObject(message, reader);
             }
@@ -37,7 +37,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     SyreTec.RefreshableInfo lifeInfo = Read(existing, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if ((object)lifeInfo != null) {
+                    if (lifeInfo != null) {
                         message.LifeInfo = lifeInfo;
                     }
                     break;
@@ -127,7 +127,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     SyreTec.CharacterCollectionInfo collection = Read(existing, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if ((object)collection != null) {
+                    if (collection != null) {
                         message.CharacterCollectionInfo = collection;
                     }
                     break;
@@ -152,7 +152,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     SyreTec.FriendsCacheInfo friends = Read(existing, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if ((object)friends != null) {
+                    if (friends != null) {
                         message.FriendsCacheInfo = friends;
                     }
                     break;
@@ -162,7 +162,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     SyreTec.LifeSendInfo lifeSend = Read(existing, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if ((object)lifeSend != null) {
+                    if (lifeSend != null) {
                         message.LifeSendInfo = lifeSend;
                     }
                     break;
@@ -174,7 +174,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     SyreTec.VersionCacheInfo starScore = Read(existing, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if ((object)starScore != null) {
+                    if (starScore != null) {
                         message.StarScore = starScore;
                     }
                     break;
@@ -373,7 +373,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
         }
         // An empty payload produces no field headers, so the loop never creates an instance; this
         // still returns a fresh default message rather than null.
-        if ((object)message == null) {
+        if (message == null) {
             message = new SyreTec.UserLoginResultMessage();
             ProtoBuf.ProtoReader.NoteObject(message, reader);
         }
@@ -418,7 +418,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
     private static SyreTec.UserReloginRequestMessage Read(SyreTec.UserReloginRequestMessage message, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
-            if ((object)message == null) {
+            if (message == null) {
                 message = new SyreTec.UserReloginRequestMessage();
                 ProtoBuf.ProtoReader.NoteObject(message, reader);
             }
@@ -448,7 +448,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         // Reached with null only when the stream held no fields at all.
-        if ((object)message == null) {
+        if (message == null) {
             message = new SyreTec.UserReloginRequestMessage();
             ProtoBuf.ProtoReader.NoteObject(message, reader);
         }
@@ -477,7 +477,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
     private static SyreTec.UserReloginResultMessage Read(SyreTec.UserReloginResultMessage message, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
-            if ((object)message == null) {
+            if (message == null) {
                 message = new SyreTec.UserReloginResultMessage();
                 ProtoBuf.ProtoReader.NoteObject(message, reader);
             }
@@ -493,7 +493,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
             reader.SkipField();
         }
         // As with the other readers, an empty payload still returns a non-null default message.
-        if ((object)message == null) {
+        if (message == null) {
             message = new SyreTec.UserReloginResultMessage();
             ProtoBuf.ProtoReader.NoteObject(message, reader);
         }

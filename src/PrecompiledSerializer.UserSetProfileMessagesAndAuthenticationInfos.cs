@@ -12,7 +12,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
     {
         // Only this exact type is accepted; a subclass would throw here instead of having its
         // extra members silently dropped.
-        if((object)obj.GetType() != (object)typeof(SyreTec.UserSetProfileRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.UserSetProfileRequestMessage), obj.GetType());
+        if(obj.GetType() != typeof(SyreTec.UserSetProfileRequestMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.UserSetProfileRequestMessage), obj.GetType());
         string val0 = obj.Nickname;
         // A null string is omitted, but an empty string is written as a zero-length field, so the
         // two stay distinguishable on the wire.
@@ -44,7 +44,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             {
                 // The object is created lazily on the first field, and NoteObject registers it
                 // with the reader before its fields are filled.
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileRequestMessage(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileRequestMessage(), reader);
                 {
                     string finalValue = reader.ReadString();
                     // ReadString is not expected to return null here; the guard just means an
@@ -54,7 +54,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else if(num == 2)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileRequestMessage(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileRequestMessage(), reader);
                 {
                     string finalValue = reader.ReadString();
                     if(finalValue != null) obj.ProfileImage = finalValue;
@@ -62,25 +62,25 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else if(num == 3)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileRequestMessage(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileRequestMessage(), reader);
                 obj.IsPrivate = reader.ReadBoolean();
             }
             else
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileRequestMessage(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileRequestMessage(), reader);
                 // Unknown field numbers are skipped rather than rejected, so a newer peer can add
                 // fields without breaking this reader.
                 reader.SkipField();
             }
         // Guarantees a non-null result even for a zero-length message in which no field header was
         // read.
-        if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileRequestMessage(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileRequestMessage(), reader);
         return obj;
     }
     private static void Write(SyreTec.UserSetProfileResultMessage obj, ProtoWriter writer)
     {
         // This result message has no fields, so it serialises to zero bytes.
-        if((object)obj.GetType() != (object)typeof(SyreTec.UserSetProfileResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.UserSetProfileResultMessage), obj.GetType());
+        if(obj.GetType() != typeof(SyreTec.UserSetProfileResultMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.UserSetProfileResultMessage), obj.GetType());
     }
     private static SyreTec.UserSetProfileResultMessage Read(SyreTec.UserSetProfileResultMessage obj, ProtoReader reader)
     {
@@ -89,15 +89,15 @@ public sealed partial class PrecompiledSerializer : TypeModel
         // aligned.
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileResultMessage(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileResultMessage(), reader);
             reader.SkipField();
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileResultMessage(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.UserSetProfileResultMessage(), reader);
         return obj;
     }
     private static void Write(SyreTec.AchievementInfo obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(SyreTec.AchievementInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AchievementInfo), obj.GetType());
+        if(obj.GetType() != typeof(SyreTec.AchievementInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AchievementInfo), obj.GetType());
         int val0 = obj.AchievementID;
         // Zero values are omitted, so a Count of 0 is indistinguishable from an absent field and
         // decodes as the object's existing value.
@@ -127,30 +127,30 @@ public sealed partial class PrecompiledSerializer : TypeModel
         while ((num = reader.ReadFieldHeader()) > 0)
             if(num == 1)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AchievementInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AchievementInfo(), reader);
                 obj.AchievementID = reader.ReadInt32();
             }
             else if(num == 2)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AchievementInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AchievementInfo(), reader);
                 obj.Count = reader.ReadInt32();
             }
             else if(num == 3)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AchievementInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AchievementInfo(), reader);
                 obj.IsClear = reader.ReadBoolean();
             }
             else
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AchievementInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AchievementInfo(), reader);
                 reader.SkipField();
             }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AchievementInfo(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AchievementInfo(), reader);
         return obj;
     }
     private static void Write(SyreTec.ADRequestInfo obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(SyreTec.ADRequestInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.ADRequestInfo), obj.GetType());
+        if(obj.GetType() != typeof(SyreTec.ADRequestInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.ADRequestInfo), obj.GetType());
         SyreTec.ADType val0 = obj.ADType;
         // The zero member is never written, which makes the zero case in the switch below
         // unreachable here.
@@ -196,7 +196,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             {
                 // Unlike the other fields of this reader, the enum branch is the only place that
                 // sets ADType, and every known value, including zero, is stored.
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.ADRequestInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.ADRequestInfo(), reader);
                 int rawValue = reader.ReadInt32();
                 switch(rawValue)
                 {
@@ -221,12 +221,12 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else if(num == 2)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.ADRequestInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.ADRequestInfo(), reader);
                 obj.Count = reader.ReadInt32();
             }
             else if(num == 3)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.ADRequestInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.ADRequestInfo(), reader);
                 {
                     DateTime finalValue = BclHelpers.ReadDateTime(reader);
                     obj.LastCheck = finalValue;
@@ -234,15 +234,15 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.ADRequestInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.ADRequestInfo(), reader);
                 reader.SkipField();
             }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.ADRequestInfo(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.ADRequestInfo(), reader);
         return obj;
     }
     private static void Write(SyreTec.AttendanceInfo obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(SyreTec.AttendanceInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AttendanceInfo), obj.GetType());
+        if(obj.GetType() != typeof(SyreTec.AttendanceInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AttendanceInfo), obj.GetType());
         int val0 = obj.AttendanceID;
         if(val0 != 0)
         {
@@ -273,22 +273,22 @@ public sealed partial class PrecompiledSerializer : TypeModel
         while ((num = reader.ReadFieldHeader()) > 0)
             if(num == 1)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
                 obj.AttendanceID = reader.ReadInt32();
             }
             else if(num == 2)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
                 obj.Day = reader.ReadInt32();
             }
             else if(num == 3)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
                 obj.Continuous = reader.ReadInt32();
             }
             else if(num == 4)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
                 {
                     DateTime finalValue = BclHelpers.ReadDateTime(reader);
                     obj.RewardLastcheck = finalValue;
@@ -296,15 +296,15 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
                 reader.SkipField();
             }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AttendanceInfo(), reader);
         return obj;
     }
     private static void Write(SyreTec.AuthenticationInfo obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(SyreTec.AuthenticationInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AuthenticationInfo), obj.GetType());
+        if(obj.GetType() != typeof(SyreTec.AuthenticationInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AuthenticationInfo), obj.GetType());
         SyreTec.AuthenticaionType val0 = obj.AuthType;
         if(val0 != (SyreTec.AuthenticaionType)0)
         {
@@ -335,7 +335,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         while ((num = reader.ReadFieldHeader()) > 0)
             if(num == 1)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationInfo(), reader);
                 int rawValue = reader.ReadInt32();
                 switch(rawValue)
                 {
@@ -355,7 +355,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else if(num == 2)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationInfo(), reader);
                 {
                     // AppendBytes extends any Payload already on the object, so a repeated field
                     // 2, or a read into an object that already holds a Payload, concatenates the
@@ -366,15 +366,15 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationInfo(), reader);
                 reader.SkipField();
             }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationInfo(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationInfo(), reader);
         return obj;
     }
     private static void Write(SyreTec.AuthenticationUserInfo obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(SyreTec.AuthenticationUserInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AuthenticationUserInfo), obj.GetType());
+        if(obj.GetType() != typeof(SyreTec.AuthenticationUserInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AuthenticationUserInfo), obj.GetType());
         string val0 = obj.ID;
         if(val0 != null)
         {
@@ -396,7 +396,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         while ((num = reader.ReadFieldHeader()) > 0)
             if(num == 1)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationUserInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationUserInfo(), reader);
                 {
                     string finalValue = reader.ReadString();
                     if(finalValue != null) obj.ID = finalValue;
@@ -404,7 +404,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else if(num == 2)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationUserInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationUserInfo(), reader);
                 {
                     string finalValue = reader.ReadString();
                     if(finalValue != null) obj.Password = finalValue;
@@ -412,15 +412,15 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationUserInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationUserInfo(), reader);
                 reader.SkipField();
             }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationUserInfo(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationUserInfo(), reader);
         return obj;
     }
     private static void Write(SyreTec.AuthenticationSessionInfo obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(SyreTec.AuthenticationSessionInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AuthenticationSessionInfo), obj.GetType());
+        if(obj.GetType() != typeof(SyreTec.AuthenticationSessionInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AuthenticationSessionInfo), obj.GetType());
         string val0 = obj.UID;
         if(val0 != null)
         {
@@ -447,7 +447,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         while ((num = reader.ReadFieldHeader()) > 0)
             if(num == 1)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationSessionInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationSessionInfo(), reader);
                 {
                     string finalValue = reader.ReadString();
                     if(finalValue != null) obj.UID = finalValue;
@@ -455,7 +455,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else if(num == 2)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationSessionInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationSessionInfo(), reader);
                 {
                     string finalValue = reader.ReadString();
                     if(finalValue != null) obj.SessionKey = finalValue;
@@ -463,7 +463,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else if(num == 3)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationSessionInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationSessionInfo(), reader);
                 {
                     // Negative numbers round-trip correctly because the reader also uses the Int32
                     // varint form.
@@ -473,15 +473,15 @@ public sealed partial class PrecompiledSerializer : TypeModel
             }
             else
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationSessionInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationSessionInfo(), reader);
                 reader.SkipField();
             }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationSessionInfo(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.AuthenticationSessionInfo(), reader);
         return obj;
     }
     private static void Write(SyreTec.CharacterCollectionInfo obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(SyreTec.CharacterCollectionInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.CharacterCollectionInfo), obj.GetType());
+        if(obj.GetType() != typeof(SyreTec.CharacterCollectionInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.CharacterCollectionInfo), obj.GetType());
         {
             // A null list writes nothing, and so does an empty list. After a round trip either
             // case reads back as null unless the target object already had a list.
@@ -527,7 +527,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
         while ((num = reader.ReadFieldHeader()) > 0)
             if(num == 1)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.CharacterCollectionInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.CharacterCollectionInfo(), reader);
                 {
                     List<int> list = obj.CharacterList;
                     List<int> origList = list;
@@ -570,13 +570,13 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     // When elements were appended to an existing list, it is already the object's
                     // list and is not set again. Only a newly created list is assigned back, which
                     // leaves CharacterList null when field 1 never appears.
-                    tmp = (((object)origList) == ((object)list)) ? null : tmp;
+                    tmp = origList == list ? null : tmp;
                     if(tmp != null) obj.CharacterList = tmp;
                 }
             }
             else if(num == 2)
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.CharacterCollectionInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.CharacterCollectionInfo(), reader);
                 {
                     List<int> list = obj.CompletedCollectionList;
                     List<int> origList = list;
@@ -610,21 +610,21 @@ public sealed partial class PrecompiledSerializer : TypeModel
                     List<int> tmp = list;
                     // Assigns only a newly created list; a null CompletedCollectionList stays null
                     // when field 2 is absent.
-                    tmp = (((object)origList) == ((object)list)) ? null : tmp;
+                    tmp = origList == list ? null : tmp;
                     if(tmp != null) obj.CompletedCollectionList = tmp;
                 }
             }
             else
             {
-                if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.CharacterCollectionInfo(), reader);
+                if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.CharacterCollectionInfo(), reader);
                 reader.SkipField();
             }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new SyreTec.CharacterCollectionInfo(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new SyreTec.CharacterCollectionInfo(), reader);
         return obj;
     }
     private static void Write(SyreTec.CharacterInfo obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(SyreTec.CharacterInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.CharacterInfo), obj.GetType());
+        if(obj.GetType() != typeof(SyreTec.CharacterInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.CharacterInfo), obj.GetType());
         string val0 = obj.UID;
         // Null UID omitted; fields 2–5 drop zero values, so slot 0 and level 0 leave no trace on
         // the wire.
