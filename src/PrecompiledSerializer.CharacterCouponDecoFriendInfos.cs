@@ -23,10 +23,10 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadString();
+						var value = reader.ReadString();
 						// The property setter runs only for a non-null value, keeping any default
 						// UID the constructor assigned.
-						if (__val != null) obj.UID = __val;
+						if (value != null) obj.UID = value;
 						continue;
 					} case 2: {
 						if (obj == null) {
@@ -34,8 +34,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadInt32();
-						obj.DataID = __val;
+						var value = reader.ReadInt32();
+						obj.DataID = value;
 						continue;
 					} case 3: {
 						if (obj == null) {
@@ -43,8 +43,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadInt32();
-						obj.Level = __val;
+						var value = reader.ReadInt32();
+						obj.Level = value;
 						continue;
 					} case 4: {
 						if (obj == null) {
@@ -52,8 +52,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadInt32();
-						obj.Exp = __val;
+						var value = reader.ReadInt32();
+						obj.Exp = value;
 						continue;
 					} case 5: {
 						if (obj == null) {
@@ -61,8 +61,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadInt32();
-						obj.SlotIndex = __val;
+						var value = reader.ReadInt32();
+						obj.SlotIndex = value;
 						continue;
 					}
 				}
@@ -98,12 +98,12 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__fieldVal, writer);
 			}
-			string __fieldVal_ = obj.Key;
+			string value = obj.Key;
 			// A null string emits nothing, and on read a null result is not assigned, so both
 			// sides keep the constructor value. An empty string is still written, with length 0.
-			if (__fieldVal_ != null) {
+			if (value != null) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(__fieldVal_, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 
@@ -118,8 +118,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.Group = __val;
+						int value = reader.ReadInt32();
+						obj.Group = value;
 						continue;
 					} case 2: {
 						if (obj == null) {
@@ -127,8 +127,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadString();
-						if (__val != null) obj.Key = __val;
+						var value = reader.ReadString();
+						if (value != null) obj.Key = value;
 						continue;
 					}
 				}
@@ -149,10 +149,10 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		private static void Write(global::SyreTec.CouponInfo obj, ProtoWriter writer)
 		{
 			if (obj.GetType() != typeof(global::SyreTec.CouponInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.CouponInfo), obj.GetType());
-			string __fieldVal_ = obj.Key;
-			if (__fieldVal_ != null) {
+			string value = obj.Key;
+			if (value != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(__fieldVal_, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 			int __fieldVal = obj.MailId;
 			if (__fieldVal != 0) {
@@ -229,8 +229,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadString();
-						if (__val != null) obj.Key = __val;
+						var value = reader.ReadString();
+						if (value != null) obj.Key = value;
 						continue;
 					} case 2: {
 						if (obj == null) {
@@ -238,8 +238,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.MailId = __val;
+						int value = reader.ReadInt32();
+						obj.MailId = value;
 						continue;
 					} case 3: {
 						if (obj == null) {
@@ -247,8 +247,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						long __val = reader.ReadInt64();
-						obj.GenerateDate = __val;
+						long value = reader.ReadInt64();
+						obj.GenerateDate = value;
 						continue;
 					} case 4: {
 						if (obj == null) {
@@ -256,8 +256,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						long __val = reader.ReadInt64();
-						obj.ExpireData = __val;
+						long value = reader.ReadInt64();
+						obj.ExpireData = value;
 						continue;
 					} case 5: {
 						if (obj == null) {
@@ -265,8 +265,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.RewardType = __val;
+						int value = reader.ReadInt32();
+						obj.RewardType = value;
 						continue;
 					} case 6: {
 						if (obj == null) {
@@ -274,8 +274,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.RewardId = __val;
+						int value = reader.ReadInt32();
+						obj.RewardId = value;
 						continue;
 					} case 7: {
 						if (obj == null) {
@@ -283,8 +283,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.RewardAmount = __val;
+						int value = reader.ReadInt32();
+						obj.RewardAmount = value;
 						continue;
 					} case 8: {
 						if (obj == null) {
@@ -292,8 +292,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadString();
-						if (__val != null) obj.ProcessId = __val;
+						var value = reader.ReadString();
+						if (value != null) obj.ProcessId = value;
 						continue;
 					} case 9: {
 						if (obj == null) {
@@ -301,8 +301,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadString();
-						if (__val != null) obj.Used = __val;
+						var value = reader.ReadString();
+						if (value != null) obj.Used = value;
 						continue;
 					} case 10: {
 						if (obj == null) {
@@ -310,8 +310,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						long __val = reader.ReadInt64();
-						obj.UseDate = __val;
+						long value = reader.ReadInt64();
+						obj.UseDate = value;
 						continue;
 					} case 11: {
 						if (obj == null) {
@@ -319,8 +319,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.CouponGroupId = __val;
+						int value = reader.ReadInt32();
+						obj.CouponGroupId = value;
 						continue;
 					} case 12: {
 						if (obj == null) {
@@ -328,8 +328,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.Reusable = __val;
+						int value = reader.ReadInt32();
+						obj.Reusable = value;
 						continue;
 					} case 13: {
 						if (obj == null) {
@@ -337,8 +337,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						long __val = reader.ReadInt64();
-						obj.ActivateDate = __val;
+						long value = reader.ReadInt64();
+						obj.ActivateDate = value;
 						continue;
 					}
 				}
@@ -364,10 +364,10 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__fieldVal, writer);
 			}
-			int __fieldVal_ = obj.Index;
-			if (__fieldVal_ != 0) {
+			int value = obj.Index;
+			if (value != 0) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(__fieldVal_, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 			string __fieldVal__ = obj.UID;
 			if (__fieldVal__ != null) {
@@ -387,8 +387,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.DecoID = __val;
+						int value = reader.ReadInt32();
+						obj.DecoID = value;
 						continue;
 					} case 2: {
 						if (obj == null) {
@@ -396,8 +396,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.Index = __val;
+						int value = reader.ReadInt32();
+						obj.Index = value;
 						continue;
 					} case 3: {
 						if (obj == null) {
@@ -405,8 +405,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadString();
-						if (__val != null) obj.UID = __val;
+						var value = reader.ReadString();
+						if (value != null) obj.UID = value;
 						continue;
 					}
 				}
@@ -433,13 +433,13 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 			System.DateTime __fieldVal = obj.ExpiredTime;
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			BclHelpers.WriteDateTime(__fieldVal, writer);
-			global::SyreTec.PlatformType __fieldVal_ = obj.Platform;
+			global::SyreTec.PlatformType value = obj.Platform;
 			// Nothing is written when the underlying enum value is 0, whichever member that is. On
 			// read the Platform property then keeps whatever the constructor set, so such a value
 			// only round-trips if the constructor default matches it.
-			if (__fieldVal_ != ((global::SyreTec.PlatformType)(0))) {
+			if (value != ((global::SyreTec.PlatformType)(0))) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				switch (__fieldVal_) {
+				switch (value) {
 					// Wire numbers are fixed here, not taken from the enum's underlying values.
 					// Reordering the C# enum leaves the format unchanged. A new member needs a
 					// case both here and in the read switch, or this default throws.
@@ -447,7 +447,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 					case global::SyreTec.PlatformType.GameCenter: ProtoWriter.WriteInt32((int)(1), writer); break;
 					case global::SyreTec.PlatformType.Facebook: ProtoWriter.WriteInt32((int)(2), writer); break;
 					case global::SyreTec.PlatformType.Mixi: ProtoWriter.WriteInt32((int)(3), writer); break;
-					default: ProtoWriter.ThrowEnumException(writer, __fieldVal_); break;
+					default: ProtoWriter.ThrowEnumException(writer, value); break;
 				}
 			}
 			System.Collections.Generic.List<string> __fieldVal__ = obj.FriendList;
@@ -476,8 +476,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						System.DateTime __val = BclHelpers.ReadDateTime(reader);
-						obj.ExpiredTime = __val;
+						System.DateTime value = BclHelpers.ReadDateTime(reader);
+						obj.ExpiredTime = value;
 						continue;
 					} case 2: {
 						if (obj == null) {
@@ -496,8 +496,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							case 3: __value = global::SyreTec.PlatformType.Mixi; break;
 							default: reader.ThrowEnumException(typeof(global::SyreTec.PlatformType), rawValue); break;
 						}
-						global::SyreTec.PlatformType __val = (__value);
-						obj.Platform = __val;
+						global::SyreTec.PlatformType value = (__value);
+						obj.Platform = value;
 						continue;
 					} case 3: {
 						if (obj == null) {
@@ -548,10 +548,10 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		private static void Write(global::SyreTec.FriendInfo obj, ProtoWriter writer)
 		{
 			if (obj.GetType() != typeof(global::SyreTec.FriendInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.FriendInfo), obj.GetType());
-			string __fieldVal_ = obj.UID;
-			if (__fieldVal_ != null) {
+			string value = obj.UID;
+			if (value != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(__fieldVal_, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 			string __fieldVal__ = obj.PlatformUID;
 			if (__fieldVal__ != null) {
@@ -614,8 +614,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadString();
-						if (__val != null) obj.UID = __val;
+						var value = reader.ReadString();
+						if (value != null) obj.UID = value;
 						continue;
 					} case 2: {
 						if (obj == null) {
@@ -623,8 +623,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadString();
-						if (__val != null) obj.PlatformUID = __val;
+						var value = reader.ReadString();
+						if (value != null) obj.PlatformUID = value;
 						continue;
 					} case 3: {
 						if (obj == null) {
@@ -632,8 +632,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.LastClearStage = __val;
+						int value = reader.ReadInt32();
+						obj.LastClearStage = value;
 						continue;
 					} case 4: {
 						if (obj == null) {
@@ -641,8 +641,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						var __val = reader.ReadString();
-						if (__val != null) obj.CurrentCharacter = __val;
+						var value = reader.ReadString();
+						if (value != null) obj.CurrentCharacter = value;
 						continue;
 					} case 5: {
 						if (obj == null) {
@@ -681,8 +681,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						int __val = reader.ReadInt32();
-						obj.StarScore = __val;
+						int value = reader.ReadInt32();
+						obj.StarScore = value;
 						continue;
 					} case 7: {
 						if (obj == null) {
@@ -715,8 +715,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 							ProtoReader.NoteObject(tmp, reader);
 							obj = tmp;
 						}
-						System.DateTime __val = BclHelpers.ReadDateTime(reader);
-						obj.LastReadTime = __val;
+						System.DateTime value = BclHelpers.ReadDateTime(reader);
+						obj.LastReadTime = value;
 						continue;
 					}
 				}
@@ -737,13 +737,13 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 		private static void Write(global::SyreTec.FriendCachingInfo obj, ProtoWriter writer)
 		{
 			if (obj.GetType() != typeof(global::SyreTec.FriendCachingInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.FriendCachingInfo), obj.GetType());
-			global::SyreTec.FriendInfo __fieldVal_ = obj.FriendInfo;
+			global::SyreTec.FriendInfo value = obj.FriendInfo;
 			// A null FriendInfo leaves out field 1 entirely. On read the property keeps its
 			// constructor value.
-			if (__fieldVal_ != null) {
+			if (value != null) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken __token_FriendInfo = ProtoWriter.StartSubItem(__fieldVal_, writer);
-				Write(__fieldVal_, writer);
+				SubItemToken __token_FriendInfo = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(__token_FriendInfo, writer);
 			}
 			// CachingTime is always emitted as field 2, even when FriendInfo was null and skipped.
