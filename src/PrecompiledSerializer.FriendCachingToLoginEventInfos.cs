@@ -20,9 +20,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
                         // Passing the current FriendInfo lets the nested read merge into it; a
                         // second field 1 in the stream therefore updates the same object rather
                         // than replacing it.
-                        global::SyreTec.FriendInfo obj0 = obj.FriendInfo;
+                        global::SyreTec.FriendInfo friendInfo = obj.FriendInfo;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        global::SyreTec.FriendInfo val = Read(obj0, reader);
+                        global::SyreTec.FriendInfo val = Read(friendInfo, reader);
                         ProtoReader.EndSubItem(token, reader);
                         // Keeps the existing FriendInfo if the nested read yields nothing.
                         if (val != null) obj.FriendInfo = val;
@@ -186,23 +186,22 @@ public sealed partial class PrecompiledSerializer : TypeModel
                 case 1:
                     if (obj == null) { obj = new global::SyreTec.ItemCacheInfo(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        System.Collections.Generic.List<global::SyreTec.ItemInfo> obj0 = obj.ItemInfos;
-                        global::System.Collections.Generic.List<global::SyreTec.ItemInfo> obj1 = obj0;
-                        if (obj0 == null) obj0 = new System.Collections.Generic.List<global::SyreTec.ItemInfo>();
+                        System.Collections.Generic.List<global::SyreTec.ItemInfo> list = obj.ItemInfos;
+                        global::System.Collections.Generic.List<global::SyreTec.ItemInfo> oldList = list;
+                        if (list == null) list = new System.Collections.Generic.List<global::SyreTec.ItemInfo>();
                         do 
                         {
-                            System.Collections.Generic.List<global::SyreTec.ItemInfo> tmpLst = obj0;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Each element starts from null so it is always a fresh ItemInfo,
                             // never merged into an existing entry.
                             global::SyreTec.ItemInfo val = Read((global::SyreTec.ItemInfo)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            tmpLst.Add(val);
+                            list.Add(val);
                         } while (reader.TryReadFieldHeader(fieldNumber));
                         // The property is only reassigned when a new list had to be created; an
                         // existing list is filled in place, so items read here are appended to
                         // whatever the target already held.
-                        if (obj1 != obj0) obj.ItemInfos = obj0;
+                        if (oldList != list) obj.ItemInfos = list;
                         break;
                     }
                 default:
@@ -263,20 +262,19 @@ public sealed partial class PrecompiledSerializer : TypeModel
                 case 3:
                     if (obj == null) { obj = new global::SyreTec.LifeSendInfo(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        System.Collections.Generic.List<global::SyreTec.LifeSendFriendInfo> obj0 = obj.LifeSendFriendInfos;
-                        global::System.Collections.Generic.List<global::SyreTec.LifeSendFriendInfo> obj1 = obj0;
+                        System.Collections.Generic.List<global::SyreTec.LifeSendFriendInfo> list = obj.LifeSendFriendInfos;
+                        global::System.Collections.Generic.List<global::SyreTec.LifeSendFriendInfo> oldList = list;
                         // Lists are created on demand only when at least one field 3 entry is
                         // present.
-                        if (obj0 == null) obj0 = new System.Collections.Generic.List<global::SyreTec.LifeSendFriendInfo>();
+                        if (list == null) list = new System.Collections.Generic.List<global::SyreTec.LifeSendFriendInfo>();
                         do 
                         {
-                            System.Collections.Generic.List<global::SyreTec.LifeSendFriendInfo> tmpLst = obj0;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             global::SyreTec.LifeSendFriendInfo val = Read((global::SyreTec.LifeSendFriendInfo)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            tmpLst.Add(val);
+                            list.Add(val);
                         } while (reader.TryReadFieldHeader(fieldNumber));
-                        if (obj1 != obj0) obj.LifeSendFriendInfos = obj0;
+                        if (oldList != list) obj.LifeSendFriendInfos = list;
                         break;
                     }
                 default:
@@ -540,44 +538,42 @@ public sealed partial class PrecompiledSerializer : TypeModel
                 case 14:
                     if (obj == null) { obj = new global::SyreTec.LoginEventInfo(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        System.Collections.Generic.List<int> obj0 = obj.DayOfWeeks;
-                        global::System.Collections.Generic.List<int> obj1 = obj0;
-                        if (obj0 == null) obj0 = new System.Collections.Generic.List<int>();
+                        System.Collections.Generic.List<int> list = obj.DayOfWeeks;
+                        global::System.Collections.Generic.List<int> oldList = list;
+                        if (list == null) list = new System.Collections.Generic.List<int>();
                         // Field 14 may arrive either as one varint per tag or as a packed
                         // length-delimited block; both forms append to the same list, so a mix of
                         // the two across repeated tags also accumulates rather than replaces.
                         if (reader.WireType != WireType.String)
                         {
                             int END = reader.FieldNumber;
-                            System.Collections.Generic.List<int> tmpLst = obj0;
                             do 
                             {
                                 num = reader.ReadInt32();
-                                tmpLst.Add(num);
+                                list.Add(num);
                             } while (reader.TryReadFieldHeader(END));
                         }
                         else
                         {
-                            System.Collections.Generic.List<int> tmpLst = obj0;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Reads varints until the length-delimited block is exhausted; an
                             // empty block adds nothing but still makes the list non-null.
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 num = reader.ReadInt32();
-                                tmpLst.Add(num);
+                                list.Add(num);
                             }
                             ProtoReader.EndSubItem(token, reader);
                         }
-                        if (obj1 != obj0) obj.DayOfWeeks = obj0;
+                        if (oldList != list) obj.DayOfWeeks = list;
                         break;
                     }
                 case 15:
                     if (obj == null) { obj = new global::SyreTec.LoginEventInfo(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        System.Collections.Generic.List<global::SyreTec.DevicePlatformType> obj2 = obj.PlatformList;
-                        global::System.Collections.Generic.List<global::SyreTec.DevicePlatformType> obj3 = obj2;
-                        if (obj2 == null) obj2 = new System.Collections.Generic.List<global::SyreTec.DevicePlatformType>();
+                        System.Collections.Generic.List<global::SyreTec.DevicePlatformType> list = obj.PlatformList;
+                        global::System.Collections.Generic.List<global::SyreTec.DevicePlatformType> oldList = list;
+                        if (list == null) list = new System.Collections.Generic.List<global::SyreTec.DevicePlatformType>();
                         // Initialised only so the compiler sees a definite assignment; every path
                         // that reaches the Add below has set it, since the default branch throws.
                         global::SyreTec.DevicePlatformType enumValue = default(global::SyreTec.DevicePlatformType);
@@ -587,7 +583,6 @@ public sealed partial class PrecompiledSerializer : TypeModel
                         if (reader.WireType != WireType.String)
                         {
                             int END = reader.FieldNumber;
-                            System.Collections.Generic.List<global::SyreTec.DevicePlatformType> tmpLst = obj2;
                             do 
                             {
                                 num = reader.ReadInt32();
@@ -606,12 +601,11 @@ public sealed partial class PrecompiledSerializer : TypeModel
                             // stored as a raw value.
                             default: reader.ThrowEnumException(typeof(global::SyreTec.DevicePlatformType), num); break;
                         }
-                                tmpLst.Add(enumValue);
+                                list.Add(enumValue);
                             } while (reader.TryReadFieldHeader(END));
                         }
                         else
                         {
-                            System.Collections.Generic.List<global::SyreTec.DevicePlatformType> tmpLst = obj2;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
@@ -626,13 +620,13 @@ public sealed partial class PrecompiledSerializer : TypeModel
                             case(int)global::SyreTec.DevicePlatformType.MM: enumValue = global::SyreTec.DevicePlatformType.MM;break;
                             default: reader.ThrowEnumException(typeof(global::SyreTec.DevicePlatformType), num); break;
                         }
-                                tmpLst.Add(enumValue);
+                                list.Add(enumValue);
                             }
                             ProtoReader.EndSubItem(token, reader);
                         }
                         // As with the day list, an existing PlatformList is appended to, not
                         // replaced.
-                        if (obj3 != obj2) obj.PlatformList = obj2;
+                        if (oldList != list) obj.PlatformList = list;
                         break;
                     }
                 default:
