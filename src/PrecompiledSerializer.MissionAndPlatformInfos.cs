@@ -15,20 +15,20 @@ using ProtoBuf.Meta;
       // instance throws instead of being written without its extra members.
       if(obj.GetType() != typeof(LoginEventReceiveInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(LoginEventReceiveInfo), obj.GetType());
-      long EventID1 = obj.EventID;
+      long eventID = obj.EventID;
       // An EventID of zero is never written. After a round trip the value is zero only because the
       // constructor default is assumed to be zero too.
-      if(EventID1 != 0L)
+      if(eventID != 0L)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(EventID1, writer);
+        ProtoWriter.WriteInt64(eventID, writer);
       }
       // LastCheck has no default check, so field 2 is always written, even for DateTime.MinValue.
       // BclHelpers encodes it as a nested, length-prefixed message, which is why the wire type is
       // String.
-      DateTime LastCheck1 = obj.LastCheck;
+      DateTime lastCheck = obj.LastCheck;
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      BclHelpers.WriteDateTime(LastCheck1, writer);
+      BclHelpers.WriteDateTime(lastCheck, writer);
     }
     
     /// <summary>
@@ -48,13 +48,13 @@ using ProtoBuf.Meta;
             // The instance is created lazily and registered with NoteObject before any field is
             // assigned, so the reader's reference tracking sees it first.
             if(obj  == null) { LoginEventReceiveInfo _x = new LoginEventReceiveInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            long EventID2 = reader.ReadInt64();
-            obj.EventID = EventID2;
+            long eventID = reader.ReadInt64();
+            obj.EventID = eventID;
             break;
           case 2:
             if(obj  == null) { LoginEventReceiveInfo _x = new LoginEventReceiveInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            DateTime LastCheck2 = BclHelpers.ReadDateTime(reader);
-            obj.LastCheck = LastCheck2;
+            DateTime lastCheck = BclHelpers.ReadDateTime(reader);
+            obj.LastCheck = lastCheck;
             break;
           // Unknown field numbers are skipped rather than rejected. A newer sender can add fields
           // without breaking this reader.
@@ -77,27 +77,27 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(MissionInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(MissionInfo), obj.GetType());
-      int MissionID1 = obj.MissionID;
-      if(MissionID1 != 0)
+      int missionID = obj.MissionID;
+      if(missionID != 0)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(MissionID1, writer);
+        ProtoWriter.WriteInt32(missionID, writer);
       }
-      int Count1 = obj.Count;
+      int count = obj.Count;
       // A negative Count is still written as a plain varint. For example, -1 takes 10 bytes,
       // because Int32 is sign-extended to 64 bits on the wire.
-      if(Count1 != 0)
+      if(count != 0)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(Count1, writer);
+        ProtoWriter.WriteInt32(count, writer);
       }
-      bool IsClear1 = obj.IsClear;
+      bool isClear = obj.IsClear;
       // False is the default and is never written. A reader that merges into an existing object
       // therefore cannot clear an IsClear that is already true.
-      if(IsClear1 == true)
+      if(isClear == true)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(IsClear1, writer);
+        ProtoWriter.WriteBoolean(isClear, writer);
       }
     }
     
@@ -114,18 +114,18 @@ using ProtoBuf.Meta;
         {
           case 1:
             if(obj  == null) { MissionInfo _x = new MissionInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            int MissionID2 = reader.ReadInt32();
-            obj.MissionID = MissionID2;
+            int missionID = reader.ReadInt32();
+            obj.MissionID = missionID;
             break;
           case 2:
             if(obj  == null) { MissionInfo _x = new MissionInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            int Count2 = reader.ReadInt32();
-            obj.Count = Count2;
+            int count = reader.ReadInt32();
+            obj.Count = count;
             break;
           case 3:
             if(obj  == null) { MissionInfo _x = new MissionInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            bool IsClear2 = reader.ReadBoolean();
-            obj.IsClear = IsClear2;
+            bool isClear = reader.ReadBoolean();
+            obj.IsClear = isClear;
             break;
           default:
             if(obj  == null) { MissionInfo _x = new MissionInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
@@ -145,35 +145,35 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(PaymentWallReceiptInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(PaymentWallReceiptInfo), obj.GetType());
-      string ProductID1 = obj.ProductID;
-      if(ProductID1 != null)
+      string productID = obj.ProductID;
+      if(productID != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString(ProductID1, writer);
+        ProtoWriter.WriteString(productID, writer);
       }
-      string DeveloperPayload1 = obj.DeveloperPayload;
-      if(DeveloperPayload1 != null)
+      string developerPayload = obj.DeveloperPayload;
+      if(developerPayload != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteString(DeveloperPayload1, writer);
+        ProtoWriter.WriteString(developerPayload, writer);
       }
       // LastCheck, field 3, is always written, whatever its value.
-      DateTime LastCheck1 = obj.LastCheck;
+      DateTime lastCheck = obj.LastCheck;
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      BclHelpers.WriteDateTime(LastCheck1, writer);
-      bool isCompleted1 = obj.isCompleted;
+      BclHelpers.WriteDateTime(lastCheck, writer);
+      bool isCompleted = obj.isCompleted;
       // isCompleted is sent only when true. If it is absent, the reader leaves the property as it
       // was.
-      if(isCompleted1 == true)
+      if(isCompleted == true)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(isCompleted1, writer);
+        ProtoWriter.WriteBoolean(isCompleted, writer);
       }
-      string transactionID1 = obj.transactionID;
-      if(transactionID1 != null)
+      string transactionID = obj.transactionID;
+      if(transactionID != null)
       {
         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-        ProtoWriter.WriteString(transactionID1, writer);
+        ProtoWriter.WriteString(transactionID, writer);
       }
     }
     
@@ -189,30 +189,30 @@ using ProtoBuf.Meta;
         {
           case 1:
             if(obj  == null) { PaymentWallReceiptInfo _x = new PaymentWallReceiptInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string ProductID2 = reader.ReadString();
+            string productID = reader.ReadString();
             // A null result leaves the existing ProductID untouched instead of overwriting it with
             // null.
-            if(ProductID2 != null) obj.ProductID = ProductID2;
+            if(productID != null) obj.ProductID = productID;
             break;
           case 2:
             if(obj  == null) { PaymentWallReceiptInfo _x = new PaymentWallReceiptInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string DeveloperPayload2 = reader.ReadString();
-            if(DeveloperPayload2 != null) obj.DeveloperPayload = DeveloperPayload2;
+            string developerPayload = reader.ReadString();
+            if(developerPayload != null) obj.DeveloperPayload = developerPayload;
             break;
           case 3:
             if(obj  == null) { PaymentWallReceiptInfo _x = new PaymentWallReceiptInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            DateTime LastCheck2 = BclHelpers.ReadDateTime(reader);
-            obj.LastCheck = LastCheck2;
+            DateTime lastCheck = BclHelpers.ReadDateTime(reader);
+            obj.LastCheck = lastCheck;
             break;
           case 4:
             if(obj  == null) { PaymentWallReceiptInfo _x = new PaymentWallReceiptInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            bool isCompleted2 = reader.ReadBoolean();
-            obj.isCompleted = isCompleted2;
+            bool isCompleted = reader.ReadBoolean();
+            obj.isCompleted = isCompleted;
             break;
           case 5:
             if(obj  == null) { PaymentWallReceiptInfo _x = new PaymentWallReceiptInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string transactionID2 = reader.ReadString();
-            if(transactionID2 != null) obj.transactionID = transactionID2;
+            string transactionID = reader.ReadString();
+            if(transactionID != null) obj.transactionID = transactionID;
             break;
           default:
             if(obj  == null) { PaymentWallReceiptInfo _x = new PaymentWallReceiptInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
@@ -232,13 +232,13 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(PlatformFriendCacheInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(PlatformFriendCacheInfo), obj.GetType());
-      PlatformType Platform1 = obj.Platform;
+      PlatformType platform = obj.Platform;
       // _Unkown is treated as the default and is never sent. A missing field 1 reads back as
       // whatever the constructor set.
-      if(Platform1 != PlatformType._Unkown)
+      if(platform != PlatformType._Unkown)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                switch(Platform1)
+                switch(platform)
                 {
                     case PlatformType._Unkown:
                         ProtoWriter.WriteInt32(0, writer);
@@ -255,21 +255,21 @@ using ProtoBuf.Meta;
                     // Any PlatformType value outside the four listed members throws. A new enum
                     // member must be added here and in both readers before it can be sent.
                     default:
-                        ProtoWriter.ThrowEnumException(writer, Platform1);
+                        ProtoWriter.ThrowEnumException(writer, platform);
                         break;
                 }
       }
-      string PlatformUID1 = obj.PlatformUID;
-      if(PlatformUID1 != null)
+      string platformUID = obj.PlatformUID;
+      if(platformUID != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteString(PlatformUID1, writer);
+        ProtoWriter.WriteString(platformUID, writer);
       }
-      string UID1 = obj.UID;
-      if(UID1 != null)
+      string uid = obj.UID;
+      if(uid != null)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        ProtoWriter.WriteString(UID1, writer);
+        ProtoWriter.WriteString(uid, writer);
       }
     }
     
@@ -288,28 +288,28 @@ using ProtoBuf.Meta;
             int PlatformValue = reader.ReadInt32();
             // _Unkown is only the starting value. An unlisted number never reaches the assignment,
             // because ThrowEnumException throws first.
-            PlatformType Platform2 = PlatformType._Unkown;
+            PlatformType platform = PlatformType._Unkown;
             switch(PlatformValue)
             {
-              case 0: Platform2 = PlatformType._Unkown; break;
-              case 1: Platform2 = PlatformType.Kaka; break;
-              case 2: Platform2 = PlatformType.Facebook; break;
-              case 3: Platform2 = PlatformType.PW; break;
+              case 0: platform = PlatformType._Unkown; break;
+              case 1: platform = PlatformType.Kaka; break;
+              case 2: platform = PlatformType.Facebook; break;
+              case 3: platform = PlatformType.PW; break;
               default:
                 reader.ThrowEnumException(typeof(PlatformType), PlatformValue);
                 break;
             }
-            obj.Platform = Platform2;
+            obj.Platform = platform;
             break;
           case 2:
             if(obj  == null) { PlatformFriendCacheInfo _x = new PlatformFriendCacheInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string PlatformUID2 = reader.ReadString();
-            if(PlatformUID2 != null) obj.PlatformUID = PlatformUID2;
+            string platformUID = reader.ReadString();
+            if(platformUID != null) obj.PlatformUID = platformUID;
             break;
           case 3:
             if(obj  == null) { PlatformFriendCacheInfo _x = new PlatformFriendCacheInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string UID2 = reader.ReadString();
-            if(UID2 != null) obj.UID = UID2;
+            string uid = reader.ReadString();
+            if(uid != null) obj.UID = uid;
             break;
           default:
             if(obj  == null) { PlatformFriendCacheInfo _x = new PlatformFriendCacheInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
@@ -328,11 +328,11 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(PlatformInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(PlatformInfo), obj.GetType());
-      PlatformType PlatformType1 = obj.PlatformType;
-      if(PlatformType1 != PlatformType._Unkown)
+      PlatformType platformType = obj.PlatformType;
+      if(platformType != PlatformType._Unkown)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                switch(PlatformType1)
+                switch(platformType)
                 {
                     case PlatformType._Unkown:
                         ProtoWriter.WriteInt32(0, writer);
@@ -347,16 +347,16 @@ using ProtoBuf.Meta;
                         ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(writer, PlatformType1);
+                        ProtoWriter.ThrowEnumException(writer, platformType);
                         break;
                 }
       }
-      byte[] Payload1 = obj.Payload;
+      byte[] payload = obj.Payload;
       // A null Payload is omitted, but an empty array is still written as a zero-length field.
-      if(Payload1 != null)
+      if(payload != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteBytes(Payload1, writer);
+        ProtoWriter.WriteBytes(payload, writer);
       }
     }
     
@@ -373,26 +373,26 @@ using ProtoBuf.Meta;
           case 1:
             if(obj  == null) { PlatformInfo _x = new PlatformInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
             int PlatformTypeValue = reader.ReadInt32();
-            PlatformType PlatformType2 = PlatformType._Unkown;
+            PlatformType platformType = PlatformType._Unkown;
             switch(PlatformTypeValue)
             {
-              case 0: PlatformType2 = PlatformType._Unkown; break;
-              case 1: PlatformType2 = PlatformType.Kaka; break;
-              case 2: PlatformType2 = PlatformType.Facebook; break;
-              case 3: PlatformType2 = PlatformType.PW; break;
+              case 0: platformType = PlatformType._Unkown; break;
+              case 1: platformType = PlatformType.Kaka; break;
+              case 2: platformType = PlatformType.Facebook; break;
+              case 3: platformType = PlatformType.PW; break;
               default:
                 reader.ThrowEnumException(typeof(PlatformType), PlatformTypeValue);
                 break;
             }
-            obj.PlatformType = PlatformType2;
+            obj.PlatformType = platformType;
             break;
           case 2:
             if(obj  == null) { PlatformInfo _x = new PlatformInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
             // AppendBytes adds the incoming bytes to the current Payload. Reading into an object
             // that already holds a payload, or meeting field 2 twice, concatenates the bytes: 3
             // existing bytes plus 4 read give 7.
-            byte[] Payload2 = ProtoReader.AppendBytes(obj.Payload, reader);
-            if(Payload2 != null) obj.Payload = Payload2;
+            byte[] payload = ProtoReader.AppendBytes(obj.Payload, reader);
+            if(payload != null) obj.Payload = payload;
             break;
           default:
             if(obj  == null) { PlatformInfo _x = new PlatformInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
@@ -412,17 +412,17 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(FacebookInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(FacebookInfo), obj.GetType());
-      string FBID1 = obj.FBID;
-      if(FBID1 != null)
+      string fbid = obj.FBID;
+      if(fbid != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString(FBID1, writer);
+        ProtoWriter.WriteString(fbid, writer);
       }
-      string AccessToken1 = obj.AccessToken;
-      if(AccessToken1 != null)
+      string accessToken = obj.AccessToken;
+      if(accessToken != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteString(AccessToken1, writer);
+        ProtoWriter.WriteString(accessToken, writer);
       }
     }
     
@@ -438,13 +438,13 @@ using ProtoBuf.Meta;
         {
           case 1:
             if(obj  == null) { FacebookInfo _x = new FacebookInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string FBID2 = reader.ReadString();
-            if(FBID2 != null) obj.FBID = FBID2;
+            string fbid = reader.ReadString();
+            if(fbid != null) obj.FBID = fbid;
             break;
           case 2:
             if(obj  == null) { FacebookInfo _x = new FacebookInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string AccessToken2 = reader.ReadString();
-            if(AccessToken2 != null) obj.AccessToken = AccessToken2;
+            string accessToken = reader.ReadString();
+            if(accessToken != null) obj.AccessToken = accessToken;
             break;
           default:
             if(obj  == null) { FacebookInfo _x = new FacebookInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
@@ -464,17 +464,17 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(KakaoInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(KakaoInfo), obj.GetType());
-      string PlayerID1 = obj.PlayerID;
-      if(PlayerID1 != null)
+      string playerID = obj.PlayerID;
+      if(playerID != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString(PlayerID1, writer);
+        ProtoWriter.WriteString(playerID, writer);
       }
-      string AccessToken1 = obj.AccessToken;
-      if(AccessToken1 != null)
+      string accessToken = obj.AccessToken;
+      if(accessToken != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteString(AccessToken1, writer);
+        ProtoWriter.WriteString(accessToken, writer);
       }
     }
     
@@ -490,13 +490,13 @@ using ProtoBuf.Meta;
         {
           case 1:
             if(obj  == null) { KakaoInfo _x = new KakaoInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string PlayerID2 = reader.ReadString();
-            if(PlayerID2 != null) obj.PlayerID = PlayerID2;
+            string playerID = reader.ReadString();
+            if(playerID != null) obj.PlayerID = playerID;
             break;
           case 2:
             if(obj  == null) { KakaoInfo _x = new KakaoInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string AccessToken2 = reader.ReadString();
-            if(AccessToken2 != null) obj.AccessToken = AccessToken2;
+            string accessToken = reader.ReadString();
+            if(accessToken != null) obj.AccessToken = accessToken;
             break;
           default:
             if(obj  == null) { KakaoInfo _x = new KakaoInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
@@ -516,14 +516,14 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(PlatformInviteInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(PlatformInviteInfo), obj.GetType());
-      DateTime InviteTime1 = obj.InviteTime;
+      DateTime inviteTime = obj.InviteTime;
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      BclHelpers.WriteDateTime(InviteTime1, writer);
-      string PlatformUID1 = obj.PlatformUID;
-      if(PlatformUID1 != null)
+      BclHelpers.WriteDateTime(inviteTime, writer);
+      string platformUID = obj.PlatformUID;
+      if(platformUID != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteString(PlatformUID1, writer);
+        ProtoWriter.WriteString(platformUID, writer);
       }
     }
     
@@ -539,13 +539,13 @@ using ProtoBuf.Meta;
         {
           case 1:
             if(obj  == null) { PlatformInviteInfo _x = new PlatformInviteInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            DateTime InviteTime2 = BclHelpers.ReadDateTime(reader);
-            obj.InviteTime = InviteTime2;
+            DateTime inviteTime = BclHelpers.ReadDateTime(reader);
+            obj.InviteTime = inviteTime;
             break;
           case 2:
             if(obj  == null) { PlatformInviteInfo _x = new PlatformInviteInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string PlatformUID2 = reader.ReadString();
-            if(PlatformUID2 != null) obj.PlatformUID = PlatformUID2;
+            string platformUID = reader.ReadString();
+            if(platformUID != null) obj.PlatformUID = platformUID;
             break;
           default:
             if(obj  == null) { PlatformInviteInfo _x = new PlatformInviteInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
@@ -565,22 +565,22 @@ using ProtoBuf.Meta;
     {
       if(obj.GetType() != typeof(PlatformMessageSendInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(PlatformMessageSendInfo), obj.GetType());
-      DateTime SendTime1 = obj.SendTime;
+      DateTime sendTime = obj.SendTime;
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      BclHelpers.WriteDateTime(SendTime1, writer);
-      string PlatformUID1 = obj.PlatformUID;
-      if(PlatformUID1 != null)
+      BclHelpers.WriteDateTime(sendTime, writer);
+      string platformUID = obj.PlatformUID;
+      if(platformUID != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteString(PlatformUID1, writer);
+        ProtoWriter.WriteString(platformUID, writer);
       }
-      PlatformMessageType PlatformMessageType1 = obj.PlatformMessageType;
+      PlatformMessageType platformMessageType = obj.PlatformMessageType;
       // _Unkown is never sent, so a reader gets it only from the constructor default or an
       // explicit 0.
-      if(PlatformMessageType1 != PlatformMessageType._Unkown)
+      if(platformMessageType != PlatformMessageType._Unkown)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                switch(PlatformMessageType1)
+                switch(platformMessageType)
                 {
                     case PlatformMessageType._Unkown:
                         ProtoWriter.WriteInt32(0, writer);
@@ -603,7 +603,7 @@ using ProtoBuf.Meta;
                     // An unlisted PlatformMessageType throws. Wire numbers must stay paired with
                     // the reader's switch in the same order.
                     default:
-                        ProtoWriter.ThrowEnumException(writer, PlatformMessageType1);
+                        ProtoWriter.ThrowEnumException(writer, platformMessageType);
                         break;
                 }
       }
@@ -622,33 +622,33 @@ using ProtoBuf.Meta;
         {
           case 1:
             if(obj  == null) { PlatformMessageSendInfo _x = new PlatformMessageSendInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            DateTime SendTime2 = BclHelpers.ReadDateTime(reader);
-            obj.SendTime = SendTime2;
+            DateTime sendTime = BclHelpers.ReadDateTime(reader);
+            obj.SendTime = sendTime;
             break;
           case 2:
             if(obj  == null) { PlatformMessageSendInfo _x = new PlatformMessageSendInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
-            string PlatformUID2 = reader.ReadString();
-            if(PlatformUID2 != null) obj.PlatformUID = PlatformUID2;
+            string platformUID = reader.ReadString();
+            if(platformUID != null) obj.PlatformUID = platformUID;
             break;
           case 3:
             if(obj  == null) { PlatformMessageSendInfo _x = new PlatformMessageSendInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
             int PlatformMessageTypeValue = reader.ReadInt32();
             // This default is never stored for an unlisted number, because the throw in the
             // default case comes before the assignment.
-            PlatformMessageType PlatformMessageType2 = PlatformMessageType._Unkown;
+            PlatformMessageType platformMessageType = PlatformMessageType._Unkown;
             switch(PlatformMessageTypeValue)
             {
-              case 0: PlatformMessageType2 = PlatformMessageType._Unkown; break;
-              case 1: PlatformMessageType2 = PlatformMessageType.Invite; break;
-              case 2: PlatformMessageType2 = PlatformMessageType.GiftGetT; break;
-              case 3: PlatformMessageType2 = PlatformMessageType.GiftGetF; break;
-              case 4: PlatformMessageType2 = PlatformMessageType.Appeal; break;
-              case 5: PlatformMessageType2 = PlatformMessageType.Appeal_Kaka; break;
+              case 0: platformMessageType = PlatformMessageType._Unkown; break;
+              case 1: platformMessageType = PlatformMessageType.Invite; break;
+              case 2: platformMessageType = PlatformMessageType.GiftGetT; break;
+              case 3: platformMessageType = PlatformMessageType.GiftGetF; break;
+              case 4: platformMessageType = PlatformMessageType.Appeal; break;
+              case 5: platformMessageType = PlatformMessageType.Appeal_Kaka; break;
               default:
                 reader.ThrowEnumException(typeof(PlatformMessageType), PlatformMessageTypeValue);
                 break;
             }
-            obj.PlatformMessageType = PlatformMessageType2;
+            obj.PlatformMessageType = platformMessageType;
             break;
           default:
             if(obj  == null) { PlatformMessageSendInfo _x = new PlatformMessageSendInfo(); ProtoReader.NoteObject(_x, reader); obj  = _x; }
