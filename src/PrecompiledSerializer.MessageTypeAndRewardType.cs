@@ -18,353 +18,353 @@ public sealed partial class PrecompiledSerializer : TypeModel {
       // Zero is accepted explicitly, so a message whose code is zero decodes to the default value
       // rather than being rejected.
       case (int)0: {
-      result = ((SyreTec.MessageType)(0));
+      result = SyreTec.MessageType.None;
       break;
       }
       case (int)101: {
-      result = ((SyreTec.MessageType)(101));
+      result = SyreTec.MessageType.SACCAuth;
       break;
       }
       case (int)102: {
-      result = ((SyreTec.MessageType)(102));
+      result = SyreTec.MessageType.SACCSignup;
       break;
       }
       case (int)103: {
-      result = ((SyreTec.MessageType)(103));
+      result = SyreTec.MessageType.SACCGuestSignup;
       break;
       }
       case (int)104: {
-      result = ((SyreTec.MessageType)(104));
+      result = SyreTec.MessageType.SACCRefreshAccessToken;
       break;
       }
       case (int)105: {
-      result = ((SyreTec.MessageType)(105));
+      result = SyreTec.MessageType.SACCIAPQuery;
       break;
       }
       case (int)106: {
-      result = ((SyreTec.MessageType)(106));
+      result = SyreTec.MessageType.SACCAuthTokenLogin;
       break;
       }
       case (int)107: {
-      result = ((SyreTec.MessageType)(107));
+      result = SyreTec.MessageType.SACCCheckBinding;
       break;
       }
       case (int)108: {
-      result = ((SyreTec.MessageType)(108));
+      result = SyreTec.MessageType.SACCTwitterAuth;
       break;
       }
       case (int)301: {
-      result = ((SyreTec.MessageType)(301));
+      result = SyreTec.MessageType.SACCUpdateAccount;
       break;
       }
       case (int)302: {
-      result = ((SyreTec.MessageType)(302));
+      result = SyreTec.MessageType.SACCGetVerificationCode;
       break;
       }
       case (int)303: {
-      result = ((SyreTec.MessageType)(303));
+      result = SyreTec.MessageType.SACCUpdatePassword;
       break;
       }
       case (int)304: {
-      result = ((SyreTec.MessageType)(304));
+      result = SyreTec.MessageType.SACCResetPassword;
       break;
       }
       case (int)305: {
-      result = ((SyreTec.MessageType)(305));
+      result = SyreTec.MessageType.SACCBindEmail;
       break;
       }
       case (int)306: {
-      result = ((SyreTec.MessageType)(306));
+      result = SyreTec.MessageType.SACCBindPhone;
       break;
       }
       case (int)401: {
-      result = ((SyreTec.MessageType)(401));
+      result = SyreTec.MessageType.SACCQueryConf;
       break;
       }
       case (int)402: {
-      result = ((SyreTec.MessageType)(402));
+      result = SyreTec.MessageType.SACCPreQueryAnnouncement;
       break;
       }
       case (int)501: {
-      result = ((SyreTec.MessageType)(501));
+      result = SyreTec.MessageType.SAAcquireToken;
       break;
       }
       case (int)502: {
-      result = ((SyreTec.MessageType)(502));
+      result = SyreTec.MessageType.SABind;
       break;
       }
       case (int)503: {
-      result = ((SyreTec.MessageType)(503));
+      result = SyreTec.MessageType.SAPlayTypeTransfer;
       break;
       }
       case (int)504: {
-      result = ((SyreTec.MessageType)(504));
+      result = SyreTec.MessageType.SALogin;
       break;
       }
       case (int)505: {
-      result = ((SyreTec.MessageType)(505));
+      result = SyreTec.MessageType.SALoginById;
       break;
       }
       case (int)506: {
-      result = ((SyreTec.MessageType)(506));
+      result = SyreTec.MessageType.SALogout;
       break;
       }
       case (int)509: {
-      result = ((SyreTec.MessageType)(509));
+      result = SyreTec.MessageType.SARequestIAP4399;
       break;
       }
       case (int)510: {
-      result = ((SyreTec.MessageType)(510));
+      result = SyreTec.MessageType.SARequestIAPByCode4399;
       break;
       }
       case (int)513: {
-      result = ((SyreTec.MessageType)(513));
+      result = SyreTec.MessageType.SAVerifyReceipt4399;
       break;
       }
       case (int)514: {
-      result = ((SyreTec.MessageType)(514));
+      result = SyreTec.MessageType.SACheckIAPTransactions4399;
       break;
       }
       case (int)515: {
-      result = ((SyreTec.MessageType)(515));
+      result = SyreTec.MessageType.SAConsumeIAPTransactions4399;
       break;
       }
       case (int)516: {
-      result = ((SyreTec.MessageType)(516));
+      result = SyreTec.MessageType.SARegisterDeviceToken;
       break;
       }
       case (int)517: {
-      result = ((SyreTec.MessageType)(517));
+      result = SyreTec.MessageType.SAIsPassthrough;
       break;
       }
       case (int)518: {
-      result = ((SyreTec.MessageType)(518));
+      result = SyreTec.MessageType.SACCYYBTencentAuth;
       break;
       }
       case (int)519: {
-      result = ((SyreTec.MessageType)(519));
+      result = SyreTec.MessageType.SAEmailVerify;
       break;
       }
       case (int)520: {
-      result = ((SyreTec.MessageType)(520));
+      result = SyreTec.MessageType.SAEmailSetPassWord;
       break;
       }
       case (int)521: {
-      result = ((SyreTec.MessageType)(521));
+      result = SyreTec.MessageType.SARequestIAPDevOps;
       break;
       }
       case (int)522: {
-      result = ((SyreTec.MessageType)(522));
+      result = SyreTec.MessageType.SACCGetLataphraseList;
       break;
       }
       case (int)601: {
-      result = ((SyreTec.MessageType)(601));
+      result = SyreTec.MessageType.MCJoinRoom;
       break;
       }
       case (int)602: {
-      result = ((SyreTec.MessageType)(602));
+      result = SyreTec.MessageType.MCRoomReady;
       break;
       }
       case (int)603: {
-      result = ((SyreTec.MessageType)(603));
+      result = SyreTec.MessageType.MCRSRoomReady;
       break;
       }
       case (int)604: {
-      result = ((SyreTec.MessageType)(604));
+      result = SyreTec.MessageType.MCExitRoom;
       break;
       }
       case (int)605: {
-      result = ((SyreTec.MessageType)(605));
+      result = SyreTec.MessageType.MCStartGame;
       break;
       }
       case (int)606: {
-      result = ((SyreTec.MessageType)(606));
+      result = SyreTec.MessageType.MCInputCommand;
       break;
       }
       case (int)607: {
-      result = ((SyreTec.MessageType)(607));
+      result = SyreTec.MessageType.MCEmitBullet;
       break;
       }
       case (int)608: {
-      result = ((SyreTec.MessageType)(608));
+      result = SyreTec.MessageType.MCHeroMove;
       break;
       }
       case (int)609: {
-      result = ((SyreTec.MessageType)(609));
+      result = SyreTec.MessageType.MCPartialFrames;
       break;
       }
       case (int)610: {
-      result = ((SyreTec.MessageType)(610));
+      result = SyreTec.MessageType.MCAllFrames;
       break;
       }
       case (int)621: {
-      result = ((SyreTec.MessageType)(621));
+      result = SyreTec.MessageType.MCPing;
       break;
       }
       case (int)622: {
-      result = ((SyreTec.MessageType)(622));
+      result = SyreTec.MessageType.MCPong;
       break;
       }
       case (int)623: {
-      result = ((SyreTec.MessageType)(623));
+      result = SyreTec.MessageType.MCMatchS2RCacheData;
       break;
       }
       case (int)624: {
-      result = ((SyreTec.MessageType)(624));
+      result = SyreTec.MessageType.MCMatchR2SCacheData;
       break;
       }
       case (int)625: {
-      result = ((SyreTec.MessageType)(625));
+      result = SyreTec.MessageType.MCMatchS2CCacheData;
       break;
       }
       case (int)626: {
-      result = ((SyreTec.MessageType)(626));
+      result = SyreTec.MessageType.MCMatchC2SCacheData;
       break;
       }
       case (int)701: {
-      result = ((SyreTec.MessageType)(701));
+      result = SyreTec.MessageType.MSEnemyAppear;
       break;
       }
       case (int)702: {
-      result = ((SyreTec.MessageType)(702));
+      result = SyreTec.MessageType.MSBossAppear;
       break;
       }
       case (int)703: {
-      result = ((SyreTec.MessageType)(703));
+      result = SyreTec.MessageType.MSInteractObjectMove;
       break;
       }
       case (int)704: {
-      result = ((SyreTec.MessageType)(704));
+      result = SyreTec.MessageType.MSInteractObjectDestroy;
       break;
       }
       case (int)801: {
-      result = ((SyreTec.MessageType)(801));
+      result = SyreTec.MessageType.Mail_AddMail;
       break;
       }
       case (int)802: {
-      result = ((SyreTec.MessageType)(802));
+      result = SyreTec.MessageType.Mail_QueryMailList;
       break;
       }
       case (int)803: {
-      result = ((SyreTec.MessageType)(803));
+      result = SyreTec.MessageType.Mail_QueryMail;
       break;
       }
       case (int)804: {
-      result = ((SyreTec.MessageType)(804));
+      result = SyreTec.MessageType.Mail_DeleteMail;
       break;
       }
       case (int)901: {
-      result = ((SyreTec.MessageType)(901));
+      result = SyreTec.MessageType.MDUpdateDB;
       break;
       }
       case (int)902: {
-      result = ((SyreTec.MessageType)(902));
+      result = SyreTec.MessageType.MDGetDB;
       break;
       }
       case (int)903: {
-      result = ((SyreTec.MessageType)(903));
+      result = SyreTec.MessageType.MDGetDBVersion;
       break;
       }
       case (int)904: {
-      result = ((SyreTec.MessageType)(904));
+      result = SyreTec.MessageType.MDGetAllDBTableName;
       break;
       }
       case (int)905: {
-      result = ((SyreTec.MessageType)(905));
+      result = SyreTec.MessageType.MDGetSpriteCfg;
       break;
       }
       case (int)906: {
-      result = ((SyreTec.MessageType)(906));
+      result = SyreTec.MessageType.MDGetDBPsd;
       break;
       }
       case (int)1001: {
-      result = ((SyreTec.MessageType)(1001));
+      result = SyreTec.MessageType.MODQueryRole;
       break;
       }
       case (int)1002: {
-      result = ((SyreTec.MessageType)(1002));
+      result = SyreTec.MessageType.MODQueryRoleList;
       break;
       }
       case (int)1101: {
-      result = ((SyreTec.MessageType)(1101));
+      result = SyreTec.MessageType.MCPClientHello;
       break;
       }
       case (int)1102: {
-      result = ((SyreTec.MessageType)(1102));
+      result = SyreTec.MessageType.MCPSyncClock;
       break;
       }
       case (int)1103: {
-      result = ((SyreTec.MessageType)(1103));
+      result = SyreTec.MessageType.MCPServerBYE;
       break;
       }
       case (int)1104: {
-      result = ((SyreTec.MessageType)(1104));
+      result = SyreTec.MessageType.MCPServerSnapshot;
       break;
       }
       case (int)1201: {
-      result = ((SyreTec.MessageType)(1201));
+      result = SyreTec.MessageType.RTPSAckIAP;
       break;
       }
       case (int)1202: {
-      result = ((SyreTec.MessageType)(1202));
+      result = SyreTec.MessageType.RTPSAckSyncAccount;
       break;
       }
       case (int)1301: {
-      result = ((SyreTec.MessageType)(1301));
+      result = SyreTec.MessageType.DBALFetchLadderSeasonCfg;
       break;
       }
       case (int)1302: {
-      result = ((SyreTec.MessageType)(1302));
+      result = SyreTec.MessageType.DBALUpdateLadderSeasonCfg;
       break;
       }
       case (int)1303: {
-      result = ((SyreTec.MessageType)(1303));
+      result = SyreTec.MessageType.DBALFetchLadderRank;
       break;
       }
       case (int)1304: {
-      result = ((SyreTec.MessageType)(1304));
+      result = SyreTec.MessageType.DBALUpdateLadderRank;
       break;
       }
       case (int)1305: {
-      result = ((SyreTec.MessageType)(1305));
+      result = SyreTec.MessageType.DBALSettleLadderSeason;
       break;
       }
       case (int)1306: {
-      result = ((SyreTec.MessageType)(1306));
+      result = SyreTec.MessageType.DBALOpLadder;
       break;
       }
       // The codes from 100001 upward sit far outside the lower groups; they must stay inside int
       // range because the tag is read as Int32.
       case (int)100001: {
-      result = ((SyreTec.MessageType)(100001));
+      result = SyreTec.MessageType.LMCbLogin;
       break;
       }
       case (int)100002: {
-      result = ((SyreTec.MessageType)(100002));
+      result = SyreTec.MessageType.LMCbLoginById;
       break;
       }
       case (int)100003: {
-      result = ((SyreTec.MessageType)(100003));
+      result = SyreTec.MessageType.LMCbLogout;
       break;
       }
       case (int)100004: {
-      result = ((SyreTec.MessageType)(100004));
+      result = SyreTec.MessageType.LMCbRegisterDeviceToken;
       break;
       }
       case (int)110001: {
-      result = ((SyreTec.MessageType)(110001));
+      result = SyreTec.MessageType.LMCbMessageForwarding;
       break;
       }
       case (int)110002: {
-      result = ((SyreTec.MessageType)(110002));
+      result = SyreTec.MessageType.LMCbRegisterPlayer;
       break;
       }
       case (int)120001: {
-      result = ((SyreTec.MessageType)(120001));
+      result = SyreTec.MessageType.LCLJoinRoom;
       break;
       }
       case (int)120002: {
-      result = ((SyreTec.MessageType)(120002));
+      result = SyreTec.MessageType.LCLExitRoom;
       break;
       }
       default: {
