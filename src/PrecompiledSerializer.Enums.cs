@@ -7,9 +7,9 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// <summary>
 		/// Accepts only the wire codes 0, 1, 2, 11, 21 and 22. Any other number, including the gaps
 		/// 3 to 10 and 12 to 20, is rejected rather than passed through as an unnamed enum value.
-		/// The x argument is ignored; the result depends only on the number read.
+		/// The value argument is ignored; the result depends only on the number read.
 		/// </summary>
-		private static IAPPlatformType Read(IAPPlatformType x, ProtoReader source)
+		private static IAPPlatformType Read(IAPPlatformType value, ProtoReader source)
 		{
 			// Reads the enum body as a plain varint. A negative value can reach this point and
 			// falls through to the rejection branch.
@@ -71,39 +71,39 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// to already be positioned on that field. The codes 0 to 5 must stay in step with the Read
 		/// below, or a value written by one side fails on the other.
 		/// </summary>
-		private static void Write(PlatformMessageType x, ProtoWriter dest)
+		private static void Write(PlatformMessageType value, ProtoWriter dest)
 		{
 			// The header must come before the value. Writing the number without it would produce a
 			// stream the reader cannot frame.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (PlatformMessageType.Mobile == x)
+			if (PlatformMessageType.Mobile == value)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (PlatformMessageType.GM_NoticeToS == x)
+			else if (PlatformMessageType.GM_NoticeToS == value)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (PlatformMessageType.LegendMobile == x)
+			else if (PlatformMessageType.LegendMobile == value)
 			{
 				ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (PlatformMessageType.DragonNestPS == x)
+			else if (PlatformMessageType.DragonNestPS == value)
 			{
 				ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (PlatformMessageType.LineageM == x)
+			else if (PlatformMessageType.LineageM == value)
 			{
 				ProtoWriter.WriteInt32(4, dest);
 			}
 			else
 			{
-				if (PlatformMessageType.YunXiaoBill != x)
+				if (PlatformMessageType.YunXiaoBill != value)
 				{
 					// An unmapped value throws here, after the field header has already gone to
 					// dest. The writer is therefore left with a header and no value, and should
 					// not be reused.
-					ProtoWriter.ThrowEnumException(dest, x);
+					ProtoWriter.ThrowEnumException(dest, value);
 					// Keeps control flow from reaching the WriteInt32 below once the throw branch
 					// has been taken.
 					return;
@@ -113,10 +113,10 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		}
 
 		/// <summary>
-		/// Accepts only 0 to 5. Every number outside that range is rejected, and the argument x
+		/// Accepts only 0 to 5. Every number outside that range is rejected, and the argument value
 		/// plays no part.
 		/// </summary>
-		private static PlatformMessageType Read(PlatformMessageType x, ProtoReader source)
+		private static PlatformMessageType Read(PlatformMessageType value, ProtoReader source)
 		{
 			int num = source.ReadInt32();
 			PlatformMessageType result;
@@ -174,35 +174,35 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// here and in Read; a position-based cast would not match. Codes up to 127 fit in one
 		/// varint byte, so 200 takes two.
 		/// </summary>
-		private static void Write(PlayType x, ProtoWriter dest)
+		private static void Write(PlayType value, ProtoWriter dest)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (PlayType.Teemo == x)
+			if (PlayType.Teemo == value)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (PlayType.Soraka == x)
+			else if (PlayType.Soraka == value)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (PlayType.DNV == x)
+			else if (PlayType.DNV == value)
 			{
 				ProtoWriter.WriteInt32(10, dest);
 			}
-			else if (PlayType.DN4399 == x)
+			else if (PlayType.DN4399 == value)
 			{
 				ProtoWriter.WriteInt32(100, dest);
 			}
 			else
 			{
-				if (PlayType.LineageM == x)
+				if (PlayType.LineageM == value)
 				{
 					ProtoWriter.WriteInt32(200, dest);
 					return;
 				}
 				// Reached for any value without a branch, including numeric casts that name no
 				// member. The field header has already been written by then.
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 
@@ -210,7 +210,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// Mirrors Write(PlayType): only 0, 1, 10, 100 and 200 are accepted, and anything else
 		/// throws.
 		/// </summary>
-		private static PlayType Read(PlayType x, ProtoReader source)
+		private static PlayType Read(PlayType value, ProtoReader source)
 		{
 			int num = source.ReadInt32();
 			PlayType result;
@@ -258,46 +258,46 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// Uses the same numeric set as IAPPlatformType (0, 1, 2, 11, 21, 22), but the two mappings
 		/// are separate. Changing one does not change the other.
 		/// </summary>
-		private static void Write(DevicePlatformType x, ProtoWriter dest)
+		private static void Write(DevicePlatformType value, ProtoWriter dest)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Here kiOS is 0, while in PlatformType below kiOS is 1. The two enums cannot be
 			// converted into each other by their wire numbers.
-			if (DevicePlatformType.kiOS == x)
+			if (DevicePlatformType.kiOS == value)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (DevicePlatformType.kAndroid == x)
+			else if (DevicePlatformType.kAndroid == value)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (DevicePlatformType.kWindows == x)
+			else if (DevicePlatformType.kWindows == value)
 			{
 				ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (DevicePlatformType.kGP == x)
+			else if (DevicePlatformType.kGP == value)
 			{
 				ProtoWriter.WriteInt32(11, dest);
 			}
-			else if (DevicePlatformType.kYYB == x)
+			else if (DevicePlatformType.kYYB == value)
 			{
 				ProtoWriter.WriteInt32(21, dest);
 			}
 			else
 			{
-				if (DevicePlatformType.kBili == x)
+				if (DevicePlatformType.kBili == value)
 				{
 					ProtoWriter.WriteInt32(22, dest);
 					return;
 				}
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 
 		/// <summary>
 		/// Accepts only 0, 1, 2, 11, 21 and 22, and rejects the gaps between them.
 		/// </summary>
-		private static DevicePlatformType Read(DevicePlatformType x, ProtoReader source)
+		private static DevicePlatformType Read(DevicePlatformType value, ProtoReader source)
 		{
 			int num = source.ReadInt32();
 			DevicePlatformType result;
@@ -352,35 +352,35 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// Has only four codes, 0 to 3. Here 0 is kWebpack, so a default-initialized PlatformType
 		/// is written as kWebpack, not as a device type.
 		/// </summary>
-		private static void Write(PlatformType x, ProtoWriter dest)
+		private static void Write(PlatformType value, ProtoWriter dest)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (PlatformType.kWebpack == x)
+			if (PlatformType.kWebpack == value)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (PlatformType.kiOS == x)
+			else if (PlatformType.kiOS == value)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (PlatformType.kAndroid == x)
+			else if (PlatformType.kAndroid == value)
 			{
 				ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (PlatformType.kPC == x)
+			else if (PlatformType.kPC == value)
 			{
 				ProtoWriter.WriteInt32(3, dest);
 			}
 			else
 			{
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 
 		/// <summary>
 		/// Mirrors Write(PlatformType). A 4 or higher, or any negative number, throws.
 		/// </summary>
-		private static PlatformType Read(PlatformType x, ProtoReader source)
+		private static PlatformType Read(PlatformType value, ProtoReader source)
 		{
 			int num = source.ReadInt32();
 			PlatformType result;
@@ -421,40 +421,40 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// The codes 0 to 4 are contiguous. A default value is written as kGuest, because kGuest
 		/// has code 0.
 		/// </summary>
-		private static void Write(AuthenticaionType x, ProtoWriter dest)
+		private static void Write(AuthenticaionType value, ProtoWriter dest)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (AuthenticaionType.kGuest == x)
+			if (AuthenticaionType.kGuest == value)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (AuthenticaionType.kFaceBook == x)
+			else if (AuthenticaionType.kFaceBook == value)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (AuthenticaionType.kTwitter == x)
+			else if (AuthenticaionType.kTwitter == value)
 			{
 				ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (AuthenticaionType.kGoogle == x)
+			else if (AuthenticaionType.kGoogle == value)
 			{
 				ProtoWriter.WriteInt32(3, dest);
 			}
 			else
 			{
-				if (AuthenticaionType.kApple == x)
+				if (AuthenticaionType.kApple == value)
 				{
 					ProtoWriter.WriteInt32(4, dest);
 					return;
 				}
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 
 		/// <summary>
 		/// Accepts 0 to 4 only, and any other number throws.
 		/// </summary>
-		private static AuthenticaionType Read(AuthenticaionType x, ProtoReader source)
+		private static AuthenticaionType Read(AuthenticaionType value, ProtoReader source)
 		{
 			int num = source.ReadInt32();
 			AuthenticaionType result;
@@ -502,48 +502,48 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// The codes 0 to 6 follow the order of the branches. Adding a member requires a new branch
 		/// in both methods, with the same number.
 		/// </summary>
-		private static void Write(StringType x, ProtoWriter dest)
+		private static void Write(StringType value, ProtoWriter dest)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (StringType.kEmail == x)
+			if (StringType.kEmail == value)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (StringType.kPhoneNumber == x)
+			else if (StringType.kPhoneNumber == value)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (StringType.kNickName == x)
+			else if (StringType.kNickName == value)
 			{
 				ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (StringType.kVerificationCode == x)
+			else if (StringType.kVerificationCode == value)
 			{
 				ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (StringType.kPassword == x)
+			else if (StringType.kPassword == value)
 			{
 				ProtoWriter.WriteInt32(4, dest);
 			}
-			else if (StringType.kOperatingSystem == x)
+			else if (StringType.kOperatingSystem == value)
 			{
 				ProtoWriter.WriteInt32(5, dest);
 			}
 			else
 			{
-				if (StringType.kDeviceModel == x)
+				if (StringType.kDeviceModel == value)
 				{
 					ProtoWriter.WriteInt32(6, dest);
 					return;
 				}
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 
 		/// <summary>
 		/// Accepts 0 to 6 only, and any other number throws.
 		/// </summary>
-		private static StringType Read(StringType x, ProtoReader source)
+		private static StringType Read(StringType value, ProtoReader source)
 		{
 			int num = source.ReadInt32();
 			StringType result;
@@ -605,32 +605,32 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// A default PostType is written as None (0), so the field still appears on the wire with a
 		/// value of 0.
 		/// </summary>
-		private static void Write(PostType x, ProtoWriter dest)
+		private static void Write(PostType value, ProtoWriter dest)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (PostType.None == x)
+			if (PostType.None == value)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (PostType.Text == x)
+			else if (PostType.Text == value)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
 			else
 			{
-				if (PostType.Picture == x)
+				if (PostType.Picture == value)
 				{
 					ProtoWriter.WriteInt32(2, dest);
 					return;
 				}
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 
 		/// <summary>
 		/// Accepts 0, 1 and 2 only, and any other number throws.
 		/// </summary>
-		private static PostType Read(PostType x, ProtoReader source)
+		private static PostType Read(PostType value, ProtoReader source)
 		{
 			int num = source.ReadInt32();
 			PostType result;
@@ -664,25 +664,25 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// The numeric order 0, 1, 2 matches the order of the branches. Nothing here enforces how
 		/// one status may move to another; this only converts between value and number.
 		/// </summary>
-		private static void Write(IAPTransactionStatus x, ProtoWriter dest)
+		private static void Write(IAPTransactionStatus value, ProtoWriter dest)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (IAPTransactionStatus.kPrepare == x)
+			if (IAPTransactionStatus.kPrepare == value)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (IAPTransactionStatus.kPurchased == x)
+			else if (IAPTransactionStatus.kPurchased == value)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
 			else
 			{
-				if (IAPTransactionStatus.kCompleted == x)
+				if (IAPTransactionStatus.kCompleted == value)
 				{
 					ProtoWriter.WriteInt32(2, dest);
 					return;
 				}
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 			}
 		}
 
@@ -690,7 +690,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// Accepts 0, 1 and 2 only. An unknown status from the peer throws instead of being mapped
 		/// to kPrepare.
 		/// </summary>
-		private static IAPTransactionStatus Read(IAPTransactionStatus x, ProtoReader source)
+		private static IAPTransactionStatus Read(IAPTransactionStatus value, ProtoReader source)
 		{
 			int num = source.ReadInt32();
 			IAPTransactionStatus result;
@@ -727,368 +727,368 @@ public sealed partial class PrecompiledSerializer : TypeModel
 		/// member, such as 507, 508, 511, 512 or 611 to 620, throw. For size, 101 takes one varint
 		/// byte, 601 takes two, and 100001 takes three.
 		/// </summary>
-		private static void Write(MessageType x, ProtoWriter dest)
+		private static void Write(MessageType value, ProtoWriter dest)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (MessageType.None == x)
+			if (MessageType.None == value)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (MessageType.SACCAuth == x)
+			else if (MessageType.SACCAuth == value)
 			{
 				ProtoWriter.WriteInt32(101, dest);
 			}
-			else if (MessageType.SACCSignup == x)
+			else if (MessageType.SACCSignup == value)
 			{
 				ProtoWriter.WriteInt32(102, dest);
 			}
-			else if (MessageType.SACCGuestSignup == x)
+			else if (MessageType.SACCGuestSignup == value)
 			{
 				ProtoWriter.WriteInt32(103, dest);
 			}
-			else if (MessageType.SACCRefreshAccessToken == x)
+			else if (MessageType.SACCRefreshAccessToken == value)
 			{
 				ProtoWriter.WriteInt32(104, dest);
 			}
-			else if (MessageType.SACCIAPQuery == x)
+			else if (MessageType.SACCIAPQuery == value)
 			{
 				ProtoWriter.WriteInt32(105, dest);
 			}
-			else if (MessageType.SACCAuthTokenLogin == x)
+			else if (MessageType.SACCAuthTokenLogin == value)
 			{
 				ProtoWriter.WriteInt32(106, dest);
 			}
-			else if (MessageType.SACCCheckBinding == x)
+			else if (MessageType.SACCCheckBinding == value)
 			{
 				ProtoWriter.WriteInt32(107, dest);
 			}
-			else if (MessageType.SACCTwitterAuth == x)
+			else if (MessageType.SACCTwitterAuth == value)
 			{
 				ProtoWriter.WriteInt32(108, dest);
 			}
-			else if (MessageType.SACCUpdateAccount == x)
+			else if (MessageType.SACCUpdateAccount == value)
 			{
 				ProtoWriter.WriteInt32(301, dest);
 			}
-			else if (MessageType.SACCGetVerificationCode == x)
+			else if (MessageType.SACCGetVerificationCode == value)
 			{
 				ProtoWriter.WriteInt32(302, dest);
 			}
-			else if (MessageType.SACCUpdatePassword == x)
+			else if (MessageType.SACCUpdatePassword == value)
 			{
 				ProtoWriter.WriteInt32(303, dest);
 			}
-			else if (MessageType.SACCResetPassword == x)
+			else if (MessageType.SACCResetPassword == value)
 			{
 				ProtoWriter.WriteInt32(304, dest);
 			}
-			else if (MessageType.SACCBindEmail == x)
+			else if (MessageType.SACCBindEmail == value)
 			{
 				ProtoWriter.WriteInt32(305, dest);
 			}
-			else if (MessageType.SACCBindPhone == x)
+			else if (MessageType.SACCBindPhone == value)
 			{
 				ProtoWriter.WriteInt32(306, dest);
 			}
-			else if (MessageType.SACCQueryConf == x)
+			else if (MessageType.SACCQueryConf == value)
 			{
 				ProtoWriter.WriteInt32(401, dest);
 			}
-			else if (MessageType.SACCPreQueryAnnouncement == x)
+			else if (MessageType.SACCPreQueryAnnouncement == value)
 			{
 				ProtoWriter.WriteInt32(402, dest);
 			}
-			else if (MessageType.SAAcquireToken == x)
+			else if (MessageType.SAAcquireToken == value)
 			{
 				ProtoWriter.WriteInt32(501, dest);
 			}
-			else if (MessageType.SABind == x)
+			else if (MessageType.SABind == value)
 			{
 				ProtoWriter.WriteInt32(502, dest);
 			}
-			else if (MessageType.SAPlayTypeTransfer == x)
+			else if (MessageType.SAPlayTypeTransfer == value)
 			{
 				ProtoWriter.WriteInt32(503, dest);
 			}
-			else if (MessageType.SALogin == x)
+			else if (MessageType.SALogin == value)
 			{
 				ProtoWriter.WriteInt32(504, dest);
 			}
-			else if (MessageType.SALoginById == x)
+			else if (MessageType.SALoginById == value)
 			{
 				ProtoWriter.WriteInt32(505, dest);
 			}
-			else if (MessageType.SALogout == x)
+			else if (MessageType.SALogout == value)
 			{
 				ProtoWriter.WriteInt32(506, dest);
 			}
-			else if (MessageType.SARequestIAP4399 == x)
+			else if (MessageType.SARequestIAP4399 == value)
 			{
 				// The code jumps from 506 to 509. Codes 507 and 508 have no member here and are
 				// rejected.
 				ProtoWriter.WriteInt32(509, dest);
 			}
-			else if (MessageType.SARequestIAPByCode4399 == x)
+			else if (MessageType.SARequestIAPByCode4399 == value)
 			{
 				ProtoWriter.WriteInt32(510, dest);
 			}
-			else if (MessageType.SAVerifyReceipt4399 == x)
+			else if (MessageType.SAVerifyReceipt4399 == value)
 			{
 				// The code jumps from 510 to 513. Codes 511 and 512 have no member here and are
 				// rejected.
 				ProtoWriter.WriteInt32(513, dest);
 			}
-			else if (MessageType.SACheckIAPTransactions4399 == x)
+			else if (MessageType.SACheckIAPTransactions4399 == value)
 			{
 				ProtoWriter.WriteInt32(514, dest);
 			}
-			else if (MessageType.SAConsumeIAPTransactions4399 == x)
+			else if (MessageType.SAConsumeIAPTransactions4399 == value)
 			{
 				ProtoWriter.WriteInt32(515, dest);
 			}
-			else if (MessageType.SARegisterDeviceToken == x)
+			else if (MessageType.SARegisterDeviceToken == value)
 			{
 				ProtoWriter.WriteInt32(516, dest);
 			}
-			else if (MessageType.SAIsPassthrough == x)
+			else if (MessageType.SAIsPassthrough == value)
 			{
 				ProtoWriter.WriteInt32(517, dest);
 			}
-			else if (MessageType.SACCYYBTencentAuth == x)
+			else if (MessageType.SACCYYBTencentAuth == value)
 			{
 				ProtoWriter.WriteInt32(518, dest);
 			}
-			else if (MessageType.SAEmailVerify == x)
+			else if (MessageType.SAEmailVerify == value)
 			{
 				ProtoWriter.WriteInt32(519, dest);
 			}
-			else if (MessageType.SAEmailSetPassWord == x)
+			else if (MessageType.SAEmailSetPassWord == value)
 			{
 				ProtoWriter.WriteInt32(520, dest);
 			}
-			else if (MessageType.SARequestIAPDevOps == x)
+			else if (MessageType.SARequestIAPDevOps == value)
 			{
 				ProtoWriter.WriteInt32(521, dest);
 			}
-			else if (MessageType.SACCGetLataphraseList == x)
+			else if (MessageType.SACCGetLataphraseList == value)
 			{
 				ProtoWriter.WriteInt32(522, dest);
 			}
-			else if (MessageType.MCJoinRoom == x)
+			else if (MessageType.MCJoinRoom == value)
 			{
 				ProtoWriter.WriteInt32(601, dest);
 			}
-			else if (MessageType.MCRoomReady == x)
+			else if (MessageType.MCRoomReady == value)
 			{
 				ProtoWriter.WriteInt32(602, dest);
 			}
-			else if (MessageType.MCRSRoomReady == x)
+			else if (MessageType.MCRSRoomReady == value)
 			{
 				ProtoWriter.WriteInt32(603, dest);
 			}
-			else if (MessageType.MCExitRoom == x)
+			else if (MessageType.MCExitRoom == value)
 			{
 				ProtoWriter.WriteInt32(604, dest);
 			}
-			else if (MessageType.MCStartGame == x)
+			else if (MessageType.MCStartGame == value)
 			{
 				ProtoWriter.WriteInt32(605, dest);
 			}
-			else if (MessageType.MCInputCommand == x)
+			else if (MessageType.MCInputCommand == value)
 			{
 				ProtoWriter.WriteInt32(606, dest);
 			}
-			else if (MessageType.MCEmitBullet == x)
+			else if (MessageType.MCEmitBullet == value)
 			{
 				ProtoWriter.WriteInt32(607, dest);
 			}
-			else if (MessageType.MCHeroMove == x)
+			else if (MessageType.MCHeroMove == value)
 			{
 				ProtoWriter.WriteInt32(608, dest);
 			}
-			else if (MessageType.MCPartialFrames == x)
+			else if (MessageType.MCPartialFrames == value)
 			{
 				ProtoWriter.WriteInt32(609, dest);
 			}
-			else if (MessageType.MCAllFrames == x)
+			else if (MessageType.MCAllFrames == value)
 			{
 				ProtoWriter.WriteInt32(610, dest);
 			}
-			else if (MessageType.MCPing == x)
+			else if (MessageType.MCPing == value)
 			{
 				// The code jumps from 610 to 621, leaving 611 to 620 without a member.
 				ProtoWriter.WriteInt32(621, dest);
 			}
-			else if (MessageType.MCPong == x)
+			else if (MessageType.MCPong == value)
 			{
 				ProtoWriter.WriteInt32(622, dest);
 			}
-			else if (MessageType.MCMatchS2RCacheData == x)
+			else if (MessageType.MCMatchS2RCacheData == value)
 			{
 				ProtoWriter.WriteInt32(623, dest);
 			}
-			else if (MessageType.MCMatchR2SCacheData == x)
+			else if (MessageType.MCMatchR2SCacheData == value)
 			{
 				ProtoWriter.WriteInt32(624, dest);
 			}
-			else if (MessageType.MCMatchS2CCacheData == x)
+			else if (MessageType.MCMatchS2CCacheData == value)
 			{
 				ProtoWriter.WriteInt32(625, dest);
 			}
-			else if (MessageType.MCMatchC2SCacheData == x)
+			else if (MessageType.MCMatchC2SCacheData == value)
 			{
 				ProtoWriter.WriteInt32(626, dest);
 			}
-			else if (MessageType.MSEnemyAppear == x)
+			else if (MessageType.MSEnemyAppear == value)
 			{
 				ProtoWriter.WriteInt32(701, dest);
 			}
-			else if (MessageType.MSBossAppear == x)
+			else if (MessageType.MSBossAppear == value)
 			{
 				ProtoWriter.WriteInt32(702, dest);
 			}
-			else if (MessageType.MSInteractObjectMove == x)
+			else if (MessageType.MSInteractObjectMove == value)
 			{
 				ProtoWriter.WriteInt32(703, dest);
 			}
-			else if (MessageType.MSInteractObjectDestroy == x)
+			else if (MessageType.MSInteractObjectDestroy == value)
 			{
 				ProtoWriter.WriteInt32(704, dest);
 			}
-			else if (MessageType.Mail_AddMail == x)
+			else if (MessageType.Mail_AddMail == value)
 			{
 				ProtoWriter.WriteInt32(801, dest);
 			}
-			else if (MessageType.Mail_QueryMailList == x)
+			else if (MessageType.Mail_QueryMailList == value)
 			{
 				ProtoWriter.WriteInt32(802, dest);
 			}
-			else if (MessageType.Mail_QueryMail == x)
+			else if (MessageType.Mail_QueryMail == value)
 			{
 				ProtoWriter.WriteInt32(803, dest);
 			}
-			else if (MessageType.Mail_DeleteMail == x)
+			else if (MessageType.Mail_DeleteMail == value)
 			{
 				ProtoWriter.WriteInt32(804, dest);
 			}
-			else if (MessageType.MDUpdateDB == x)
+			else if (MessageType.MDUpdateDB == value)
 			{
 				ProtoWriter.WriteInt32(901, dest);
 			}
-			else if (MessageType.MDGetDB == x)
+			else if (MessageType.MDGetDB == value)
 			{
 				ProtoWriter.WriteInt32(902, dest);
 			}
-			else if (MessageType.MDGetDBVersion == x)
+			else if (MessageType.MDGetDBVersion == value)
 			{
 				ProtoWriter.WriteInt32(903, dest);
 			}
-			else if (MessageType.MDGetAllDBTableName == x)
+			else if (MessageType.MDGetAllDBTableName == value)
 			{
 				ProtoWriter.WriteInt32(904, dest);
 			}
-			else if (MessageType.MDGetSpriteCfg == x)
+			else if (MessageType.MDGetSpriteCfg == value)
 			{
 				ProtoWriter.WriteInt32(905, dest);
 			}
-			else if (MessageType.MDGetDBPsd == x)
+			else if (MessageType.MDGetDBPsd == value)
 			{
 				ProtoWriter.WriteInt32(906, dest);
 			}
-			else if (MessageType.MODQueryRole == x)
+			else if (MessageType.MODQueryRole == value)
 			{
 				ProtoWriter.WriteInt32(1001, dest);
 			}
-			else if (MessageType.MODQueryRoleList == x)
+			else if (MessageType.MODQueryRoleList == value)
 			{
 				ProtoWriter.WriteInt32(1002, dest);
 			}
-			else if (MessageType.MCPClientHello == x)
+			else if (MessageType.MCPClientHello == value)
 			{
 				ProtoWriter.WriteInt32(1101, dest);
 			}
-			else if (MessageType.MCPSyncClock == x)
+			else if (MessageType.MCPSyncClock == value)
 			{
 				ProtoWriter.WriteInt32(1102, dest);
 			}
-			else if (MessageType.MCPServerBYE == x)
+			else if (MessageType.MCPServerBYE == value)
 			{
 				ProtoWriter.WriteInt32(1103, dest);
 			}
-			else if (MessageType.MCPServerSnapshot == x)
+			else if (MessageType.MCPServerSnapshot == value)
 			{
 				ProtoWriter.WriteInt32(1104, dest);
 			}
-			else if (MessageType.RTPSAckIAP == x)
+			else if (MessageType.RTPSAckIAP == value)
 			{
 				ProtoWriter.WriteInt32(1201, dest);
 			}
-			else if (MessageType.RTPSAckSyncAccount == x)
+			else if (MessageType.RTPSAckSyncAccount == value)
 			{
 				ProtoWriter.WriteInt32(1202, dest);
 			}
-			else if (MessageType.DBALFetchLadderSeasonCfg == x)
+			else if (MessageType.DBALFetchLadderSeasonCfg == value)
 			{
 				ProtoWriter.WriteInt32(1301, dest);
 			}
-			else if (MessageType.DBALUpdateLadderSeasonCfg == x)
+			else if (MessageType.DBALUpdateLadderSeasonCfg == value)
 			{
 				ProtoWriter.WriteInt32(1302, dest);
 			}
-			else if (MessageType.DBALFetchLadderRank == x)
+			else if (MessageType.DBALFetchLadderRank == value)
 			{
 				ProtoWriter.WriteInt32(1303, dest);
 			}
-			else if (MessageType.DBALUpdateLadderRank == x)
+			else if (MessageType.DBALUpdateLadderRank == value)
 			{
 				ProtoWriter.WriteInt32(1304, dest);
 			}
-			else if (MessageType.DBALSettleLadderSeason == x)
+			else if (MessageType.DBALSettleLadderSeason == value)
 			{
 				ProtoWriter.WriteInt32(1305, dest);
 			}
-			else if (MessageType.DBALOpLadder == x)
+			else if (MessageType.DBALOpLadder == value)
 			{
 				ProtoWriter.WriteInt32(1306, dest);
 			}
-			else if (MessageType.LMCbLogin == x)
+			else if (MessageType.LMCbLogin == value)
 			{
 				// From this point the codes move to six digits. They still fit in Int32 and take
 				// three varint bytes each.
 				ProtoWriter.WriteInt32(100001, dest);
 			}
-			else if (MessageType.LMCbLoginById == x)
+			else if (MessageType.LMCbLoginById == value)
 			{
 				ProtoWriter.WriteInt32(100002, dest);
 			}
-			else if (MessageType.LMCbLogout == x)
+			else if (MessageType.LMCbLogout == value)
 			{
 				ProtoWriter.WriteInt32(100003, dest);
 			}
-			else if (MessageType.LMCbRegisterDeviceToken == x)
+			else if (MessageType.LMCbRegisterDeviceToken == value)
 			{
 				ProtoWriter.WriteInt32(100004, dest);
 			}
-			else if (MessageType.LMCbMessageForwarding == x)
+			else if (MessageType.LMCbMessageForwarding == value)
 			{
 				ProtoWriter.WriteInt32(110001, dest);
 			}
-			else if (MessageType.LMCbRegisterPlayer == x)
+			else if (MessageType.LMCbRegisterPlayer == value)
 			{
 				ProtoWriter.WriteInt32(110002, dest);
 			}
-			else if (MessageType.LCLJoinRoom == x)
+			else if (MessageType.LCLJoinRoom == value)
 			{
 				ProtoWriter.WriteInt32(120001, dest);
 			}
 			else
 			{
-				if (MessageType.LCLExitRoom != x)
+				if (MessageType.LCLExitRoom != value)
 				{
 					// Any MessageType not listed above throws here, after the field header has
 					// been written. The return keeps the code 120002 from being written in that
 					// case.
-					ProtoWriter.ThrowEnumException(dest, x);
+					ProtoWriter.ThrowEnumException(dest, value);
 					return;
 				}
 				ProtoWriter.WriteInt32(120002, dest);
