@@ -191,8 +191,8 @@ public sealed partial class PrecompiledSerializer : TypeModel
     /// Answers the index that the table above gives the type, or -1 for a type this model does
     /// not hold.
     /// </summary>
-    protected override int GetKeyImpl(Type key)
+    protected override int GetKeyImpl(Type type)
     {
-        return knownTypes.TryGetValue(key, out int index) ? index : -1;
+        return knownTypes.TryGetValue(type, out int index) ? index : -1;
     }
 }

@@ -13,8 +13,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
     // The value is read as a signed 32-bit varint, so the wire carries the raw numeric code rather
     // than a position in the enum. Code 100001 therefore occupies three bytes on the wire while
     // codes up to 127 fit in one.
-    int tag = reader.ReadInt32();
-    switch (tag) {
+    int code = reader.ReadInt32();
+    switch (code) {
       // Zero is accepted explicitly, so a message whose code is zero decodes to the default value
       // rather than being rejected.
       case (int)0: {
@@ -334,7 +334,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
       break;
       }
       // The codes from 100001 upward sit far outside the lower groups; they must stay inside int
-      // range because the tag is read as Int32.
+      // range because the code is read as Int32.
       case (int)100001: {
       result = SyreTec.MessageType.LMCbLogin;
       break;
@@ -371,7 +371,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
       // Throwing here is what stops an unknown code from reaching callers; the break after it only
       // satisfies the switch syntax, and result would still hold the default of zero if the throw
       // were removed.
-      reader.ThrowEnumException(typeof(SyreTec.MessageType), tag);
+      reader.ThrowEnumException(typeof(SyreTec.MessageType), code);
       break;
       }
     }
@@ -461,8 +461,8 @@ public sealed partial class PrecompiledSerializer : TypeModel {
     SyreTec.RewardType result = default(SyreTec.RewardType);
     // Negative codes are read as Int32 and fall through to the default, since no case lists a
     // negative number.
-    int tag = reader.ReadInt32();
-    switch (tag) {
+    int code = reader.ReadInt32();
+    switch (code) {
       case (int)0: {
       result = ((SyreTec.RewardType)(0));
       break;
@@ -514,7 +514,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
       default: {
       // Unknown codes throw here, so callers never receive a RewardType outside the twelve listed
       // codes.
-      reader.ThrowEnumException(typeof(SyreTec.RewardType), tag);
+      reader.ThrowEnumException(typeof(SyreTec.RewardType), code);
       break;
       }
     }

@@ -12,7 +12,7 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
     /// </summary>
     private static void Write(SyreTec.ResultCacheInfo obj, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.SubItemToken key;
+        ProtoBuf.SubItemToken token;
         Type type = obj.GetType();
         // Exact type check. A derived instance is refused, because this writer emits only the
         // three fields of ResultCacheInfo and would silently drop anything a subclass adds.
@@ -318,9 +318,9 @@ public sealed partial class PrecompiledSerializer : global::ProtoBuf.Meta.TypeMo
             // StartSubItem and EndSubItem bracket the nested Write so the length prefix covers
             // exactly the bytes it produced. Tokens must be closed in the reverse order they were
             // opened.
-            key = pb::ProtoWriter.StartSubItem(result, dest);
+            token = pb::ProtoWriter.StartSubItem(result, dest);
             Write(result, dest);
-            pb::ProtoWriter.EndSubItem(key, dest);
+            pb::ProtoWriter.EndSubItem(token, dest);
         }
     }
 
