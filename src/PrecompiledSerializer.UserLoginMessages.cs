@@ -16,14 +16,12 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.UserLoginRequestMessage), message.GetType());
 		}
 		global::System.String id = message.ID;
-		if((id == default(global::System.String))) {
-		} else {
+		if(id != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(id, writer);
 		}
 		global::System.String password = message.Password;
-		if((password == default(global::System.String))) {
-		} else {
+		if(password != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(password, writer);
 		}
@@ -63,21 +61,18 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		} else {
 		}
 		global::System.String deviceId = message.DeviceID;
-		if((deviceId == default(global::System.String))) {
-		} else {
+		if(deviceId != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(deviceId, writer);
 		}
 		global::System.String region = message.Region;
-		if((region == default(global::System.String))) {
-		} else {
+		if(region != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(region, writer);
 		}
 		global::SyreTec.PlatformInfo platformInfo = message.PlatformInfo;
 		ProtoBuf.SubItemToken token;
-		if(platformInfo == null) {
-		} else {
+		if(platformInfo != null) {
 			// Sub-messages are length-prefixed (WireType.String). StartSubItem and EndSubItem
 			// bracket the nested bytes, and each token must be ended before the next header is
 			// written.
@@ -87,14 +82,12 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		global::System.String version = message.Version;
-		if((version == default(global::System.String))) {
-		} else {
+		if(version != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(version, writer);
 		}
 		global::System.Collections.Generic.List<global::SyreTec.ItemInfo> itemUse = message.ItemUse;
-		if(itemUse == null) {
-		} else {
+		if(itemUse != null) {
 			global::System.Collections.Generic.List<SyreTec.ItemInfo> list = itemUse;
 			// Each element goes out as its own field-8 entry, with no count. A null list and an
 			// empty list both write nothing, so a reader cannot tell them apart.
@@ -306,23 +299,20 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyreTec.UserLoginResultMessage), message.GetType());
 		}
 		global::System.String uid = message.UID;
-		if((uid == default(global::System.String))) {
-		} else {
+		if(uid != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(uid, writer);
 		}
 		global::SyreTec.RefreshableInfo lifeInfo = message.LifeInfo;
 		ProtoBuf.SubItemToken token;
-		if(lifeInfo == null) {
-		} else {
+		if(lifeInfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			token = ProtoBuf.ProtoWriter.StartSubItem(lifeInfo, writer);
 			Write(lifeInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		global::System.Collections.Generic.List<global::SyreTec.ItemInfo> itemInfos = message.ItemInfos;
-		if(itemInfos == null) {
-		} else {
+		if(itemInfos != null) {
 			global::System.Collections.Generic.List<SyreTec.ItemInfo> list = itemInfos;
 			// Written as repeated field-3 entries, one per item, in list order. Null elements are
 			// passed straight to the nested Write.
@@ -370,20 +360,17 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		} else {
 		}
 		global::System.String sessionKey = message.SessionKey;
-		if((sessionKey == default(global::System.String))) {
-		} else {
+		if(sessionKey != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(sessionKey, writer);
 		}
 		global::System.String currentCharacter = message.CurrentCharacter;
-		if((currentCharacter == default(global::System.String))) {
-		} else {
+		if(currentCharacter != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(currentCharacter, writer);
 		}
 		global::System.Collections.Generic.List<global::SyreTec.CharacterInfo> characterInfos = message.CharacterInfos;
-		if(characterInfos == null) {
-		} else {
+		if(characterInfos != null) {
 			global::System.Collections.Generic.List<SyreTec.CharacterInfo> list = characterInfos;
 			// One field-8 entry per character, in list order. An empty list writes nothing.
 			using(global::System.Collections.Generic.List<SyreTec.CharacterInfo>.Enumerator enumerator = list.GetEnumerator()) {
@@ -415,16 +402,14 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(lastDailyRewardClaimTime, writer);
 		global::SyreTec.CharacterCollectionInfo characterCollectionInfo = message.CharacterCollectionInfo;
-		if(characterCollectionInfo == null) {
-		} else {
+		if(characterCollectionInfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
 			token = ProtoBuf.ProtoWriter.StartSubItem(characterCollectionInfo, writer);
 			Write(characterCollectionInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		global::System.Collections.Generic.List<global::SyreTec.StageClearInfo> stageClearInfos = message.StageClearInfos;
-		if(stageClearInfos == null) {
-		} else {
+		if(stageClearInfos != null) {
 			global::System.Collections.Generic.List<SyreTec.StageClearInfo> list = stageClearInfos;
 			using(global::System.Collections.Generic.List<SyreTec.StageClearInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while(enumerator.MoveNext()) {
@@ -437,24 +422,21 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		global::SyreTec.FriendsCacheInfo friendsCacheInfo = message.FriendsCacheInfo;
-		if(friendsCacheInfo == null) {
-		} else {
+		if(friendsCacheInfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
 			token = ProtoBuf.ProtoWriter.StartSubItem(friendsCacheInfo, writer);
 			Write(friendsCacheInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		global::SyreTec.LifeSendInfo lifeSendInfo = message.LifeSendInfo;
-		if(lifeSendInfo == null) {
-		} else {
+		if(lifeSendInfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
 			token = ProtoBuf.ProtoWriter.StartSubItem(lifeSendInfo, writer);
 			Write(lifeSendInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		global::SyreTec.VersionCacheInfo starScore = message.StarScore;
-		if(starScore == null) {
-		} else {
+		if(starScore != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
 			token = ProtoBuf.ProtoWriter.StartSubItem(starScore, writer);
 			Write(starScore, writer);
@@ -465,8 +447,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(dailyRewardExpireTime, writer);
 		global::System.Collections.Generic.List<global::SyreTec.RewardInfo> dailyRewardList = message.DailyRewardList;
-		if(dailyRewardList == null) {
-		} else {
+		if(dailyRewardList != null) {
 			global::System.Collections.Generic.List<SyreTec.RewardInfo> list = dailyRewardList;
 			// One field-18 entry per reward, in list order.
 			using(global::System.Collections.Generic.List<SyreTec.RewardInfo>.Enumerator enumerator = list.GetEnumerator()) {
@@ -480,8 +461,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		global::System.Collections.Generic.List<global::SyreTec.DecoInfo> decoList = message.DecoList;
-		if(decoList == null) {
-		} else {
+		if(decoList != null) {
 			global::System.Collections.Generic.List<SyreTec.DecoInfo> list = decoList;
 			using(global::System.Collections.Generic.List<SyreTec.DecoInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while(enumerator.MoveNext()) {
@@ -498,8 +478,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(unlimitedLife, writer);
 		global::System.Collections.Generic.List<global::SyreTec.MissionInfo> missionList = message.MissionList;
-		if(missionList == null) {
-		} else {
+		if(missionList != null) {
 			global::System.Collections.Generic.List<SyreTec.MissionInfo> list = missionList;
 			// One field-21 entry per mission, in list order.
 			using(global::System.Collections.Generic.List<SyreTec.MissionInfo>.Enumerator enumerator = list.GetEnumerator()) {
@@ -517,8 +496,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(missionExpireTime, writer);
 		global::System.Collections.Generic.List<global::SyreTec.AchievementInfo> achievementList = message.AchievementList;
-		if(achievementList == null) {
-		} else {
+		if(achievementList != null) {
 			global::System.Collections.Generic.List<SyreTec.AchievementInfo> list = achievementList;
 			// One field-23 entry per achievement, in list order.
 			using(global::System.Collections.Generic.List<SyreTec.AchievementInfo>.Enumerator enumerator = list.GetEnumerator()) {
@@ -542,8 +520,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		} else {
 		}
 		global::System.Collections.Generic.List<global::SyreTec.IAPCountInfo> iapCountInfo = message.IAPCountInfo;
-		if(iapCountInfo == null) {
-		} else {
+		if(iapCountInfo != null) {
 			global::System.Collections.Generic.List<SyreTec.IAPCountInfo> list = iapCountInfo;
 			// One field-26 entry per item, in list order.
 			using(global::System.Collections.Generic.List<SyreTec.IAPCountInfo>.Enumerator enumerator = list.GetEnumerator()) {
@@ -564,8 +541,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(serverTime, writer);
 		global::System.Collections.Generic.List<global::SyreTec.AttendanceInfo> attendanceList = message.AttendanceList;
-		if(attendanceList == null) {
-		} else {
+		if(attendanceList != null) {
 			global::System.Collections.Generic.List<SyreTec.AttendanceInfo> list = attendanceList;
 			using(global::System.Collections.Generic.List<SyreTec.AttendanceInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while(enumerator.MoveNext()) {
@@ -578,8 +554,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		global::System.Collections.Generic.List<global::SyreTec.PlatformMessageSendInfo> platformMessageSendList = message.PlatformMessageSendList;
-		if(platformMessageSendList == null) {
-		} else {
+		if(platformMessageSendList != null) {
 			global::System.Collections.Generic.List<SyreTec.PlatformMessageSendInfo> list = platformMessageSendList;
 			using(global::System.Collections.Generic.List<SyreTec.PlatformMessageSendInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while(enumerator.MoveNext()) {
@@ -592,8 +567,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		global::System.Collections.Generic.List<global::SyreTec.PlatformInviteInfo> platformInviteList = message.PlatformInviteList;
-		if(platformInviteList == null) {
-		} else {
+		if(platformInviteList != null) {
 			global::System.Collections.Generic.List<SyreTec.PlatformInviteInfo> list = platformInviteList;
 			using(global::System.Collections.Generic.List<SyreTec.PlatformInviteInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				while(enumerator.MoveNext()) {
@@ -612,14 +586,12 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		} else {
 		}
 		global::System.String nickname = message.Nickname;
-		if((nickname == default(global::System.String))) {
-		} else {
+		if(nickname != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(nickname, writer);
 		}
 		global::System.String profileImage = message.ProfileImage;
-		if((profileImage == default(global::System.String))) {
-		} else {
+		if(profileImage != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(profileImage, writer);
 		}
@@ -649,8 +621,7 @@ public sealed partial class PrecompiledSerializer : ProtoBuf.Meta.TypeModel {
 		} else {
 		}
 		global::System.Collections.Generic.List<global::SyreTec.ADRequestInfo> adRequestInfoList = message.ADRequestInfoList;
-		if(adRequestInfoList == null) {
-		} else {
+		if(adRequestInfoList != null) {
 			global::System.Collections.Generic.List<SyreTec.ADRequestInfo> list = adRequestInfoList;
 			using(global::System.Collections.Generic.List<SyreTec.ADRequestInfo>.Enumerator enumerator = list.GetEnumerator()) {
 				// One field-39 entry per item, in list order. This is the last field written.
