@@ -154,18 +154,18 @@ public sealed partial class PrecompiledSerializer : TypeModel
         SyreTec.ADType val0 = obj.ADType;
         // The zero member is never written, which makes the zero case in the switch below
         // unreachable here.
-        if(val0 != (SyreTec.ADType)0)
+        if(val0 != SyreTec.ADType.NONE)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(val0)
             {
-                case (SyreTec.ADType)0: ProtoWriter.WriteInt32((int)0, writer); break;
-                case (SyreTec.ADType)1: ProtoWriter.WriteInt32((int)1, writer); break;
-                case (SyreTec.ADType)2: ProtoWriter.WriteInt32((int)2, writer); break;
-                case (SyreTec.ADType)3: ProtoWriter.WriteInt32((int)3, writer); break;
-                case (SyreTec.ADType)4: ProtoWriter.WriteInt32((int)4, writer); break;
-                case (SyreTec.ADType)5: ProtoWriter.WriteInt32((int)5, writer); break;
-                case (SyreTec.ADType)6: ProtoWriter.WriteInt32((int)6, writer); break;
+                case SyreTec.ADType.NONE: ProtoWriter.WriteInt32((int)0, writer); break;
+                case SyreTec.ADType.DAILY: ProtoWriter.WriteInt32((int)1, writer); break;
+                case SyreTec.ADType.ADIVE_TICKET: ProtoWriter.WriteInt32((int)2, writer); break;
+                case SyreTec.ADType.REPRODUCE: ProtoWriter.WriteInt32((int)3, writer); break;
+                case SyreTec.ADType.MOMENTARY_HP: ProtoWriter.WriteInt32((int)4, writer); break;
+                case SyreTec.ADType.MOMENTARY_EP: ProtoWriter.WriteInt32((int)5, writer); break;
+                case SyreTec.ADType.MOMENTARY_LP: ProtoWriter.WriteInt32((int)6, writer); break;
                 // Any ADType value that is not 0 to 6, such as one produced by casting an
                 // arbitrary int, throws here instead of being written as its raw number.
                 default: ProtoWriter.ThrowEnumException(writer, val0); break;
@@ -189,7 +189,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
     {
         // Starts at the enum's zero value, so the same value is assigned however field 1 resolves;
         // an unknown number throws before the assignment is reached.
-        SyreTec.ADType algorithmValue = default(SyreTec.ADType);
+        SyreTec.ADType adType = default(SyreTec.ADType);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
             if(num == 1)
@@ -200,13 +200,13 @@ public sealed partial class PrecompiledSerializer : TypeModel
                 int rawValue = reader.ReadInt32();
                 switch(rawValue)
                 {
-                    case 0: algorithmValue = (SyreTec.ADType)0; break;
-                    case 1: algorithmValue = (SyreTec.ADType)1; break;
-                    case 2: algorithmValue = (SyreTec.ADType)2; break;
-                    case 3: algorithmValue = (SyreTec.ADType)3; break;
-                    case 4: algorithmValue = (SyreTec.ADType)4; break;
-                    case 5: algorithmValue = (SyreTec.ADType)5; break;
-                    case 6: algorithmValue = (SyreTec.ADType)6; break;
+                    case 0: adType = SyreTec.ADType.NONE; break;
+                    case 1: adType = SyreTec.ADType.DAILY; break;
+                    case 2: adType = SyreTec.ADType.ADIVE_TICKET; break;
+                    case 3: adType = SyreTec.ADType.REPRODUCE; break;
+                    case 4: adType = SyreTec.ADType.MOMENTARY_HP; break;
+                    case 5: adType = SyreTec.ADType.MOMENTARY_EP; break;
+                    case 6: adType = SyreTec.ADType.MOMENTARY_LP; break;
                     // An enum number outside 0 to 6 aborts the whole read instead of being kept as
                     // an unknown value, so a peer with a newer ADType list makes this message
                     // unreadable.
@@ -215,8 +215,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
                 {
                     // The value is assigned directly, with no null guard, because an enum cannot
                     // be null.
-                    SyreTec.ADType finalValue = algorithmValue;
-                    obj.ADType = finalValue;
+                    obj.ADType = adType;
                 }
             }
             else if(num == 2)
@@ -306,16 +305,16 @@ public sealed partial class PrecompiledSerializer : TypeModel
     {
         if(obj.GetType() != typeof(SyreTec.AuthenticationInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyreTec.AuthenticationInfo), obj.GetType());
         SyreTec.AuthenticaionType val0 = obj.AuthType;
-        if(val0 != (SyreTec.AuthenticaionType)0)
+        if(val0 != SyreTec.AuthenticaionType.kGuest)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(val0)
             {
-                case (SyreTec.AuthenticaionType)0: ProtoWriter.WriteInt32((int)0, writer); break;
-                case (SyreTec.AuthenticaionType)1: ProtoWriter.WriteInt32((int)1, writer); break;
-                case (SyreTec.AuthenticaionType)2: ProtoWriter.WriteInt32((int)2, writer); break;
-                case (SyreTec.AuthenticaionType)3: ProtoWriter.WriteInt32((int)3, writer); break;
-                case (SyreTec.AuthenticaionType)4: ProtoWriter.WriteInt32((int)4, writer); break;
+                case SyreTec.AuthenticaionType.kGuest: ProtoWriter.WriteInt32((int)0, writer); break;
+                case SyreTec.AuthenticaionType.kFaceBook: ProtoWriter.WriteInt32((int)1, writer); break;
+                case SyreTec.AuthenticaionType.kTwitter: ProtoWriter.WriteInt32((int)2, writer); break;
+                case SyreTec.AuthenticaionType.kGoogle: ProtoWriter.WriteInt32((int)3, writer); break;
+                case SyreTec.AuthenticaionType.kApple: ProtoWriter.WriteInt32((int)4, writer); break;
                 // Values outside 0 to 4 throw instead of being written as raw numbers.
                 default: ProtoWriter.ThrowEnumException(writer, val0); break;
             }
@@ -330,7 +329,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
     }
     private static SyreTec.AuthenticationInfo Read(SyreTec.AuthenticationInfo obj, ProtoReader reader)
     {
-        SyreTec.AuthenticaionType algorithmValue = default(SyreTec.AuthenticaionType);
+        SyreTec.AuthenticaionType authType = default(SyreTec.AuthenticaionType);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
             if(num == 1)
@@ -339,18 +338,17 @@ public sealed partial class PrecompiledSerializer : TypeModel
                 int rawValue = reader.ReadInt32();
                 switch(rawValue)
                 {
-                    case 0: algorithmValue = (SyreTec.AuthenticaionType)0; break;
-                    case 1: algorithmValue = (SyreTec.AuthenticaionType)1; break;
-                    case 2: algorithmValue = (SyreTec.AuthenticaionType)2; break;
-                    case 3: algorithmValue = (SyreTec.AuthenticaionType)3; break;
-                    case 4: algorithmValue = (SyreTec.AuthenticaionType)4; break;
+                    case 0: authType = SyreTec.AuthenticaionType.kGuest; break;
+                    case 1: authType = SyreTec.AuthenticaionType.kFaceBook; break;
+                    case 2: authType = SyreTec.AuthenticaionType.kTwitter; break;
+                    case 3: authType = SyreTec.AuthenticaionType.kGoogle; break;
+                    case 4: authType = SyreTec.AuthenticaionType.kApple; break;
                     // AuthenticaionType values outside 0 to 4 throw here, so adding a value on one
                     // side only breaks reading on the other.
                     default: reader.ThrowEnumException(typeof(SyreTec.AuthenticaionType), rawValue); break;
                 }
                 {
-                    SyreTec.AuthenticaionType finalValue = algorithmValue;
-                    obj.AuthType = finalValue;
+                    obj.AuthType = authType;
                 }
             }
             else if(num == 2)
