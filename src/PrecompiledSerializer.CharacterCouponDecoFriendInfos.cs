@@ -437,7 +437,7 @@ public sealed partial class PrecompiledSerializer : TypeModel {
 			// Nothing is written when the underlying enum value is 0, whichever member that is. On
 			// read the Platform property then keeps whatever the constructor set, so such a value
 			// only round-trips if the constructor default matches it.
-			if (value != ((global::SyreTec.PlatformType)(0))) {
+			if (value != global::SyreTec.PlatformType._Unkown) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				switch (value) {
 					// Wire numbers are fixed here, not taken from the enum's underlying values.

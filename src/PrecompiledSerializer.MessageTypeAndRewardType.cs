@@ -464,51 +464,51 @@ public sealed partial class PrecompiledSerializer : TypeModel {
     int code = reader.ReadInt32();
     switch (code) {
       case (int)0: {
-      result = ((SyreTec.RewardType)(0));
+      result = SyreTec.RewardType.G;
       break;
       }
       case (int)1: {
-      result = ((SyreTec.RewardType)(1));
+      result = SyreTec.RewardType.Dice;
       break;
       }
       case (int)2: {
-      result = ((SyreTec.RewardType)(2));
+      result = SyreTec.RewardType.Tail;
       break;
       }
       case (int)3: {
-      result = ((SyreTec.RewardType)(3));
+      result = SyreTec.RewardType.Bubble_Break;
       break;
       }
       case (int)4: {
-      result = ((SyreTec.RewardType)(4));
+      result = SyreTec.RewardType.Bubble_Projectile;
       break;
       }
       case (int)11: {
-      result = ((SyreTec.RewardType)(11));
+      result = SyreTec.RewardType.BillFish_Stone;
       break;
       }
       case (int)12: {
-      result = ((SyreTec.RewardType)(12));
+      result = SyreTec.RewardType.BillFish_Projectile;
       break;
       }
       case (int)21: {
-      result = ((SyreTec.RewardType)(21));
+      result = SyreTec.RewardType.Turret_Bomb;
       break;
       }
       case (int)22: {
-      result = ((SyreTec.RewardType)(22));
+      result = SyreTec.RewardType.Turret_Missile;
       break;
       }
       case (int)31: {
-      result = ((SyreTec.RewardType)(31));
+      result = SyreTec.RewardType.MiniTurret;
       break;
       }
       case (int)41: {
-      result = ((SyreTec.RewardType)(41));
+      result = SyreTec.RewardType.StoneKing;
       break;
       }
       case (int)101: {
-      result = ((SyreTec.RewardType)(101));
+      result = SyreTec.RewardType.Ship;
       break;
       }
       default: {
